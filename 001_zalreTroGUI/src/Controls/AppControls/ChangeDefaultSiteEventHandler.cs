@@ -1,0 +1,4 @@
+namespace zalreTro.GUI.Controls.AppControls
+{
+    public delegate void ChangeDefaultSiteEventHandler(object sender, string site);
+}

@@ -1,0 +1,5 @@
+namespace zalreTro.GUI.Controls.Utils
+{
+    public delegate void LocalAuctionChangedEventHandler(LocalAuctionChangedEventArgs e);
+
+}

@@ -1,0 +1,4 @@
+namespace zalreTro.GUI.Controls.Utils
+{
+    public delegate void SellItemChangedEventHandler(SellItemChangedEventArgs e);
+}

@@ -1,0 +1,9 @@
+using zalreTro.LicKey;
+
+internal class ILLicenseModule
+{   
+    public ILLicenseModule()
+    {
+		LicenseRuntime.Initialize();
+    }
+}

@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using zalreTro.Buy.Utils;
+
+namespace zalreTro.Buy.Controls
+{
+    public partial class AuctionViewForm : XtraForm
+    {
+        private AuctionViewControl auctionViewControl;
+
+        public string ViewItemId { get; private set; }
+
+        private event CloseFormEventHandler ClosingEvent;
+
+        public event CloseFormEventHandler Closing
+        {
+            add { ClosingEvent += value; }
+            remove { ClosingEvent -= value; }
+        }
+
+        private void auctionViewForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            auctionViewControl.UnRegisterHandlers();
+            ClosingEvent(this, new DetailFormCloseEventArgs(ViewItemId));
+        }
+    }
+}

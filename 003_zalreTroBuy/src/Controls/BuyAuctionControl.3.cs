@@ -1,0 +1,568 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Linq;
+
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraTab;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraBars.Docking;
+using DevExpress.XtraTreeList.Nodes;
+using DevExpress.XtraCharts;
+using DevExpress.Data.Filtering;
+using DevExpress.XtraGrid.Menu;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraGrid.Views.Layout.ViewInfo;
+
+using zalreTro.Core.DataModel.XP.Display;
+using zalreTro.CommonData;
+using zalreTro.CommonData.Buy;
+using zalreTro.CommonData.Common;
+using zalreTro.CommonData.Utils;
+using zalreTro.Forms;
+using zalreTro.Forms.Localization;
+using zalreTro.Core;
+using zalreTro.Core.Buy;
+using zalreTro.Buy.Utils;
+using zalreTro.Core.Buy.BuyWebServices;
+using zalreTro.Core.Controls.Filters;
+using zalreTro.Core.Controls.Filters.Header;
+using zalreTro.Core.Utils;
+using zalreTro.Core.Controls.Filters.Header.Buy;
+using zalreTro.Core.Controls.Grid;
+using zalreTro.Forms.WaitDialogs;
+using zalreTro.Forms.Controls.Grid;
+using zalreTro.Buy.Localization;
+using zalreTro.Buy.Utils.GridEditors;
+
+namespace zalreTro.Buy.Controls
+{
+    public partial class BuyAuctionControl : XtraUserControl, ILocalizable
+    {
+        #region 私有方法
+
+        private void Chart(List<DisplayBuyItem> items)
+        {
+            Dictionary<DateTime, double> totals = new Dictionary<DateTime, double>();
+            foreach (DisplayBuyItem item in items)
+            {
+                if (item.TotalPrice != null && item.ConvertedTotalPrice != null)
+                {
+                    DateTime day = item.SaleDate.Date;
+                    if (totals.ContainsKey(day))
+                    {
+                        totals[day] = totals[day] + item.ConvertedTotalPrice.Value;
+                    }
+                    else
+                    {
+                        totals.Add(day, item.ConvertedTotalPrice.Value);
+                    }
+                }
+            }
+            IOrderedEnumerable<KeyValuePair<DateTime, double>> ordered = totals.OrderBy(x => x.Key);
+            e284TBgcFw.Series[0].Points.Clear();
+            foreach (KeyValuePair<DateTime, double> pair in ordered)
+            {
+                e284TBgcFw.Series[0].Points.Add(new SeriesPoint(pair.Key.ToString(""), new double[] { pair.Value }));
+            }
+        }
+
+        private void ChartToMonth(List<DisplayBuyItem> items)
+        {
+            Dictionary<DateTime, double> totals = new Dictionary<DateTime, double>();
+            foreach (DisplayBuyItem item in items)
+            {
+                if (item.TotalPrice != null && item.ConvertedTotalPrice != null)
+                {
+                    DateTime month = item.SaleDate.Date;
+                    month = DateTimeExtensions.ClearDay(month);
+                    if (totals.ContainsKey(month))
+                    {
+                        totals[month] = totals[month] + item.ConvertedTotalPrice.Value;
+                    }
+                    else
+                    {
+                        totals.Add(month, item.ConvertedTotalPrice.Value);
+                    }
+                }
+            }
+            IOrderedEnumerable<KeyValuePair<DateTime, double>> ordered = totals.OrderBy(x => x.Key);
+            eLUCZiX7Hw.Series[0].Points.Clear();
+            foreach (KeyValuePair<DateTime, double> pair in ordered)
+            {
+                eLUCZiX7Hw.Series[0].Points.Add(new SeriesPoint(pair.Key.ToString(""), new double[] { pair.Value }));
+            }
+        }
+
+        private void Compute(List<DisplayBuyItem> items)
+        {
+            double total = 0d;
+            double convertedTotal = 0d;
+            foreach (DisplayBuyItem item in items)
+            {
+                if (item.TotalPrice != null)
+                {
+                    total += item.TotalPrice.Value;
+                }
+                if (item.ConvertedTotalPrice != null)
+                {
+                    convertedTotal += item.ConvertedTotalPrice.Value;
+                }
+            }
+            epZorjluT0 = total;
+            eneoZJLeo7 = convertedTotal;
+            ex0oSLwMUr = items.Count;
+            e284TBgcFw.Titles[1].Text = eLUCZiX7Hw.Titles[1].Text = string.Format(Locale.BuyItemControl_buyTotalInfo, items.Count, AppContext.ConvertCurrency, convertedTotal);
+        }
+
+        private void UpdateItemOpened()
+        {
+            if ((this.SelectedItem is not null) && (this.SelectedItem.ItemViewed == ItemViewType.Unread))
+            {
+                this.SelectedItem.ItemViewed = ItemViewType.Read;
+                this.eSSol5PLpg.ResetCurrentItem();
+                grid.FocusedView.UpdateCurrentRow();
+            }
+        }
+
+        private void UpdateItemPreviewed()
+        {
+            if (SelectedItem is not null)
+            {
+                SelectedItem.ItemViewed = ItemViewType.Preview;
+                this.eSSol5PLpg.ResetCurrentItem();
+                grid.FocusedView.UpdateCurrentRow();
+            }
+        }
+
+        public DisplayBuyItem SelectedItem
+        {
+            get { return eqrCS8msA0; }
+            private set { eqrCS8msA0 = value; }
+        }
+
+        private void ViewItemDetail(AuctionViewControl detail = null)
+        {
+            if (SelectedItem != null)
+            {
+                DisplayBuyItem displayItem = null;
+                try
+                {
+                    displayItem = new DisplayBuyItem();
+                    WaitDialog.Show(Locale.WaitTitle_LoadingItemDetails, "", WaitDialogType.Default);
+                    BuyItemBase buyItem;
+                    if (SelectedItem.BuyItemViewGroup == BuyItemViewGroup.Won && SelectedItem.VariationsSpecifics.Count > 0)
+                    {
+                        Dictionary<string, Dictionary<string, List<string>>> variations = new Dictionary<string, Dictionary<string, List<string>>>();
+                        Dictionary<string, List<string>> specifics = new Dictionary<string, List<string>>();
+                        foreach (string name in SelectedItem.VariationsSpecifics.Keys)
+                        {
+                            List<string> values = new List<string>();
+                            values.Add(SelectedItem.VariationsSpecifics[name]);
+                            specifics.Add(name, values);
+                        }
+                        variations.Add(SelectedItem.ItemId, specifics);
+                        buyItem = Buying.GetBuyItemDetails(SelectedItem.ItemId, variations, AppContext.CurrentAccount);
+                        buyItem.ViewItemURL = SelectedItem.ViewItemURL;
+                    }
+                    else
+                    {
+                        buyItem = Buying.GetBuyItemDetails(SelectedItem.ItemId, AppContext.CurrentAccount);
+                        buyItem.ViewItemURL = SelectedItem.ViewItemURL;
+                    }
+                    buyItem.BuyItemViewGroup = SelectedItem.BuyItemViewGroup;
+                    DataHelperDisplay.BuildDisplayItem(buyItem, displayItem);
+                    WaitDialog.Close(WaitDialogType.Default);
+                }
+                catch (Exception ex)
+                {
+                    WaitDialog.Close(WaitDialogType.Default);
+                    Dialogs.ShowError(this, ex.Message);
+                }
+                if (detail != null)
+                {
+                    detail.UpdateControl(displayItem);
+                    return;
+                }
+                eF0omFDjrF.FullViewAuctionControl -= new FullViewAuctionControlEventHandler(detail_FullViewAuctionControl);
+                eF0omFDjrF.FullViewAuctionControl += new FullViewAuctionControlEventHandler(detail_FullViewAuctionControl);
+                eF0omFDjrF.UpdateControl(displayItem);
+                return;
+            }
+            ShowDetailPanel = false;
+        }
+
+        private void msgLink_Selected(object sender, EventArgs e)
+        {
+            ShowDetailPanel = false;
+        }
+
+        private void grid_EmbeddedNavigator_MouseDown(object sender, MouseEventArgs e)
+        {
+            e3LopeYADa = e.Button;
+        }
+
+        private void gridView_DoubleClick(object sender, EventArgs e)
+        {
+            GridHitInfo gridHitInfo = efIoxMfMVj.CalcHitInfo(grid.PointToClient(Control.MousePosition));
+            LayoutViewHitInfo layoutHitInfo = ea1oRbUkpX.CalcHitInfo(grid.PointToClient(Control.MousePosition));
+            if (!gridHitInfo.InRow && !layoutHitInfo.InCard)
+            {
+                return;
+            }
+            if (e3LopeYADa != MouseButtons.Left)
+            {
+                return;
+            }
+            if (AppContext.CurrentAccount is null)
+            {
+                if (Dialogs.ShowQuestion(this, Locale.BuyItemControl_AccountNeededMessage, false))
+                {
+                    if (ec5ofAeowE is not null)
+                    {
+                        ec5ofAeowE(null, EventArgs.Empty);
+                    }
+                }
+                return;
+            }
+            if (this.SelectedItem != null)
+            {
+                if (ViewMode == BuyAuctionControlViewMode.WonList || ViewMode == BuyAuctionControlViewMode.WatchList)
+                {
+                    bool viewMessages = gridHitInfo.Column != null && gridHitInfo.Column.FieldName == "";
+                    viewMessages &= SelectedItem.HasUnreadMessages;
+                    OnAuctionItemDoubleClicked(viewMessages);
+                    return;
+                }
+            }
+            OnViewItemDetail();
+        }
+
+        private void gridView_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == Keys.Return)
+            {
+                e.Handled = true;
+                if (AppContext.CurrentAccount is null)
+                {
+                    if (Dialogs.ShowQuestion(this, Locale.BuyItemControl_AccountNeededMessage, false))
+                    {
+                        if (ec5ofAeowE is not null)
+                        {
+                            ec5ofAeowE(null, EventArgs.Empty);
+                        }
+                    }
+                    return;
+                }
+                if (this.SelectedItem != null)
+                {
+                    if(ViewMode== BuyAuctionControlViewMode.WonList || ViewMode== BuyAuctionControlViewMode.WatchList)
+                    {
+                        OnAuctionItemDoubleClicked(false);
+                        return;
+                    }
+                }
+                OnViewItemDetail();
+            }
+        }
+
+        private void OnAuctionItemDoubleClicked(bool viewMessages = false)
+        {
+            if (e2Qo5J2dWE != null && this.SelectedItem != null) {
+                var e = new AuctionViewItemDoubleClickedEventArgs(this.SelectedItem.ItemId, viewMessages);
+                e2Qo5J2dWE(this, e);
+            }
+        }
+
+        private void gridView_PopupMenuShowing(object sender, PopupMenuShowingEventArgs e)
+        {
+            GridViewMenu menu = e.Menu;
+            switch (e.MenuType)
+            {
+                case GridMenuType.Group:
+                    menu.Items.Clear();
+                    return;
+                case GridMenuType.User:
+                    break;
+                default:
+                    return;
+            }
+            menu.Items.Clear();
+            MenuItemShowDetails.Visibility = MenuItemShowMessagesInDetails.Visibility = MenuItemCopyItemTitleToClipboard.Visibility = MenuItemCopySellerNameToClipboard.Visibility = MenuItemAddSellerToBlackList.Visibility = MenuItemAddSellerToFavouriteList.Visibility = BarItemVisibility.Never;
+            evW4LQbwSd.BeginUpdate();
+            if (SelectedItem != null && AppContext.CurrentAccount != null)
+            {
+                if (e.HitInfo.Column.Name == "")
+                {
+                    MenuItemCopyItemTitleToClipboard.Visibility = BarItemVisibility.Always;
+                }
+                if (e.HitInfo.Column.Name == "")
+                {
+                    MenuItemCopySellerNameToClipboard.Visibility = MenuItemAddSellerToBlackList.Visibility = MenuItemAddSellerToFavouriteList.Visibility = BarItemVisibility.Always;
+                }
+                if (eQwzfpIhQ == BuyAuctionControlViewMode.Searches || eQwzfpIhQ == BuyAuctionControlViewMode.WonList || eQwzfpIhQ == BuyAuctionControlViewMode.WatchList)
+                {
+                    MenuItemShowDetails.Visibility = BarItemVisibility.Never;
+                }
+                if (eQwzfpIhQ == BuyAuctionControlViewMode.WonList || eQwzfpIhQ == BuyAuctionControlViewMode.WatchList)
+                {
+                    if (SelectedItem.HasUnreadMessages)
+                    {
+                        MenuItemShowMessagesInDetails.Visibility = BarItemVisibility.Never;
+                    }
+                }
+            }
+            evW4LQbwSd.EndUpdate();
+            evW4LQbwSd.ShowPopup(grid.PointToScreen(e.Point));
+        }
+        public BarButtonItem MenuItemShowDetails
+        {
+            get { return eWTCmRxPMK; }
+            private set { eWTCmRxPMK = value; }
+        }
+        public BarButtonItem MenuItemShowMessagesInDetails
+        {
+            get { return em1Cq9o7so; }
+            private set { em1Cq9o7so = value; }
+        }
+
+        public BarButtonItem MenuItemCopyItemTitleToClipboard
+        {
+            get { return eKQCNaBLrs; }
+            private set { eKQCNaBLrs = value; }
+        }
+        public BarButtonItem MenuItemCopySellerNameToClipboard
+        {
+            get { return eISCQOqci8; }
+            private set { eISCQOqci8 = value; }
+        }
+
+        public BarButtonItem MenuItemAddSellerToBlackList
+        {
+            get { return eH1CLQ9CR3; }
+            private set { eH1CLQ9CR3 = value; }
+        }
+        public BarButtonItem MenuItemAddSellerToFavouriteList
+        {
+            get { return eRpCd7mZ8M; }
+            private set { eRpCd7mZ8M = value; }
+        }
+        private void AuctionViewControl_Resize(object sender, EventArgs e)
+        {
+            eUSo0ZsNAE.Width = (this.Width - eGYon4MVu8.Width) / 2;
+            e6uo97v0Vn.Left = eEKoynWyFr.Width - 4 - e6uo97v0Vn.Width;
+            e6uo97v0Vn.Top = (eEKoynWyFr.Height - e6uo97v0Vn.Height) / 2;
+        }
+
+        private void trackBarControl1_EditValueChanged(object sender, EventArgs e)
+        {
+            eGmojEX90W.CustomHeight = e6uo97v0Vn.Value;
+        }
+
+        private void DisplayModeButton_CheckedChanged(object sender, EventArgs e)
+        {
+            int dataSourceIndex = -1;
+            int rowHandle = -1;
+            ColumnView view = (ColumnView)grid.FocusedView;
+            dataSourceIndex = view.GetDataSourceRowIndex(view.FocusedRowHandle);
+            e6uo97v0Vn.Visible = false;
+            if (e1VouEe6kT.Checked)
+            {
+                grid.MainView = ea1oRbUkpX;
+                rowHandle = ea1oRbUkpX.GetRowHandle(dataSourceIndex);
+                ea1oRbUkpX.FocusedRowHandle = rowHandle;
+                return;
+            }
+            if (eMnotF1X6H.Checked)
+            {
+                grid.MainView = efIoxMfMVj;
+                rowHandle = efIoxMfMVj.GetRowHandle(dataSourceIndex);
+                efIoxMfMVj.FocusedRowHandle = rowHandle;
+            }
+        }
+        #endregion
+        public void SaveSettings()
+        {
+        }
+
+        private bool ActiveAuctionItemViewForm(string itemId)
+        {
+            foreach (Form item in Application.OpenForms)
+            {
+                if (item is AuctionViewForm && itemId.Equals(((AuctionViewForm)item).ViewItemId))
+                {
+                    item.Focus();
+                    return true;
+                }
+            }
+            return false;
+        }
+        private void AuctionViewForm_Closing(object sender, DetailFormCloseEventArgs e)
+        {
+            SetLookItem(e.ItemId);
+        }
+
+        private void detail_FullViewAuctionControl(object sender, bool fullView)
+        {
+            if (fullView)
+            {
+                ShowMasterlPanel = false;
+                ShowDetailPanel = true;
+                return;
+            }
+            ShowMasterlPanel = true;
+            ShowDetailPanel = true;
+        }
+        private void SetLookItem(string itemId)
+        {
+            for (int rowHandle = 0; rowHandle < grid.FocusedView.RowCount; rowHandle++)
+            {
+                DisplayBuyItem item = (DisplayBuyItem)grid.FocusedView.GetRow(rowHandle);
+                if (item.ItemId.Equals(itemId))
+                {
+                    if (item.IsFoundItemInWatchList)
+                    {
+                        item.ItemViewed = ItemViewType.Watched;
+                    }
+                    else
+                    {
+                        item.ItemViewed = ItemViewType.Read;
+                    }
+                    eSSol5PLpg.ResetItem(efIoxMfMVj.GetDataSourceRowIndex(rowHandle));
+                    return;
+                }
+            }
+        }
+
+        private void OnViewItemDetail()
+        {
+            if (ViewMode == BuyAuctionControlViewMode.Searches && SelectedItem != null)
+            {
+                if (eD1oCHoqJI != null)
+                {
+                    SetLookItem(eD1oCHoqJI);
+                    eD1oCHoqJI = null;
+                }
+                UpdateItemOpened();
+                if (zalreTro.Forms.Properties.LocalUserSettings.Default.ShowDetailInForm)
+                {
+                    ShowDetailPanel = false;
+                    if (!ActiveAuctionItemViewForm(SelectedItem.ItemId))
+                    {
+                        AuctionViewControl detail = new AuctionViewControl();
+                        InitDetailControl(detail);
+                        ViewItemDetail(detail);
+                        AuctionViewForm form = new AuctionViewForm(detail, SelectedItem.ItemId);
+                        form.Closing += new CloseFormEventHandler(AuctionViewForm_Closing);
+                        form.Show();
+                    }
+                }
+                else
+                {
+                    ShowDetailPanel = true;
+                    eD1oCHoqJI = SelectedItem.ItemId;
+                    ViewItemDetail(null);
+                }
+                UpdateItemPreviewed();
+            }
+        }
+
+        public void ShowItemRelatedMessagesTab()
+        {
+            this.eF0omFDjrF.SwitchToMessagesTab();
+        }
+
+        private void grid_MainView_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+        {
+            BaseView view = sender as BaseView;
+            DisplayBuyItem item = (DisplayBuyItem)view.GetRow(e.RowHandle);
+            if (item == null)
+            {
+                return;
+            }
+            Amount amount = null;
+            if (e.Column.FieldName == "")
+            {
+                if (item.ItemListingType != ItemListingType.FixedPrice)
+                {
+                    e.DisplayText = FormatAmount(e.Value as Amount, item.ConvertedCurrentPrice);
+                    return;
+                }
+                e.DisplayText = null;
+                return;
+            }
+            if (e.Column.FieldName == "")
+            {
+                if (item.ItemListingType != ItemListingType.Auction)
+                {
+                    e.DisplayText = FormatAmount(e.Value as Amount, item.ConvertedBuyNowPrice);
+                    return;
+                }
+                e.DisplayText = null;
+                return;
+            }
+            if (e.Column.FieldName == "")
+            {
+                e.DisplayText = FormatAmount(e.Value as Amount, item.ConvertedMaxBid);
+                return;
+            }
+            if (e.Column.FieldName == "")
+            {
+                if (e.Value != null)
+                {
+                    amount = (Amount)e.Value;
+                    if (amount.Value == 0d)
+                    {
+                        e.DisplayText = Locale.ShippingDetailsControl_FreeShipping;
+                        return;
+                    }
+                    e.DisplayText = FormatAmount(amount, item.ConvertedShippingCost);
+                    return;
+                }
+            }
+            else if (e.Column.FieldName == "")
+            {
+                e.DisplayText = FormatAmount(e.Value as Amount, item.ConvertedEndPrice);
+            }
+            else if (e.Column.FieldName == "")
+            {
+                e.DisplayText = FormatAmount(e.Value as Amount, item.ConvertedTotalPrice);
+            }
+            else if (e.Column.FieldName == "")
+            {
+                e.DisplayText = item.IsEnded ? Locale.BuyItemControl_Text_ItemEnded : DateTimeExtensions.ToString(item.SpanTimeLeft, Locale.CharDay, Locale.CharHour, Locale.CharMinute);
+            }
+            else if (e.Column.FieldName == "")
+            {
+                e.DisplayText = item.SellerFeedbackScore.ToString() + "" + item.SellerPosFeedback.ToString("") + "";
+            }
+        }
+
+        private string FormatAmount(Amount amount, Amount amount2)
+        {
+            if (amount == null || amount.Value == 0d)
+            {
+                return null;
+            }
+            if (amount2 == null || amount2.Value == 0d || amount.Currency == amount2.Currency)
+            {
+                return amount.ToString();
+            }
+            return string.Format("", amount, amount2);
+        }
+
+        private void grid_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e)
+        {
+            SizeF size = e.Graphics.MeasureString(Locale.BuyItemControl_NoItems, e0vo4UB5Lw.Font);
+            e.Graphics.DrawString(Locale.BuyItemControl_NoItems, e0vo4UB5Lw.Font, e0vo4UB5Lw.GetForeBrush(e.Cache), (grid.Size.Width - size.Width) / 2f, (grid.Size.Height - size.Height) / 2f);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+
+using zalreTro.Buy.Controls;
+using zalreTro.Buy.Localization;
+using zalreTro.CommonData;
+using zalreTro.CommonData.Valuta;
+
+namespace zalreTro.Buy.Controls
+{
+    public partial class ShippingCalcForm : DevExpress.XtraEditors.XtraForm
+    {
+        public ShippingCalcForm()
+        {
+            InitializeComponent();
+        }
+    }
+}

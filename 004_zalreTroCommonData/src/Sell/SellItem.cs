@@ -1,0 +1,6 @@
+namespace zalreTro.CommonData.Sell
+{
+    public class SellItem : zalreTro.CommonData.Common.Item
+    {
+    }
+}
