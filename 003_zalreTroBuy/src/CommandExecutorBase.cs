@@ -1,5 +1,6 @@
 using zalreTro.Buy.Controls;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Forms.WaitDialogs;
 using System;
 using System.Windows.Forms;

@@ -27,10 +27,8 @@ using zalreTro.CommonData.Utils;
 using zalreTro.Buy.Utils;
 
 using zalreTro.Core.Buy;
-using zalreTro.Core.Common;
 
 
-using zalreTro.Buy.Forms;
 using zalreTro.Buy.Reports;
 
 using DevExpress.XtraTreeList.Nodes;

@@ -5,14 +5,13 @@ using System.Windows.Forms;
 using zalreTro.Buy.Controls;
 using zalreTro.Buy.Localization;
 using zalreTro.CommonData.Common;
-using zalreTro.CommonData.eBayService;
 using zalreTro.CommonData.Message;
-using zalreTro.CommonData.Resources;
+using Message = zalreTro.CommonData.Message.Message;
 using zalreTro.CommonData.Utils;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Core.DataModel.XP.Display;
 using zalreTro.Core.Messages;
-using zalreTro.Core.Resources;
 using zalreTro.Forms;
 
 

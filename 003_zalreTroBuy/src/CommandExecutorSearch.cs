@@ -3,6 +3,7 @@ using zalreTro.BLL.Buy;
 using zalreTro.CommonData.Search;
 using zalreTro.CommonData.Utils;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Core.Search;
 using zalreTro.Forms;
 using DevExpress.XtraTreeList.Nodes;

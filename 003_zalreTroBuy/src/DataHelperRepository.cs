@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 using zalreTro.BLL.BaseObjects;
 using zalreTro.BLL.Buy;
-using zalreTro.CommonData.EBaySearch;
-using zalreTro.CommonData.EBayTrading;
 using zalreTro.CommonData.Utils;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Core.DataStorageServices;
 using zalreTro.CommonData;
-using zalreTro.Core.Trading;
 
 namespace zalreTro.Buy
 {

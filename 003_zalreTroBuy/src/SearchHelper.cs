@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using zalreTro.BLL.Buy;
 using zalreTro.Buy.Utils;
-using zalreTro.CommonData.EBaySearch;
 using zalreTro.CommonData.Utils;
 using zalreTro.Core;
 using zalreTro.Core.Search;

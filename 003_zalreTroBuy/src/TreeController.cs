@@ -13,12 +13,11 @@ using zalreTro.Buy.Utils;
 using zalreTro.Buy.Controls;
 using zalreTro.Buy.Localization;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Forms.Localization;
 using zalreTro.Forms;
 using zalreTro.Core.Buy;
-using zalreTro.Forms.eBayForms;
 using zalreTro.CommonData.Message;
-using zalreTro.Common.BLL.OM;
 
 namespace zalreTro.Buy {
 	public class TreeController : ILocalizable {
@@ -48,6 +47,23 @@ namespace zalreTro.Buy {
 		private bool _FocusedNodeEventEnabled;
 
 		#region Public
+
+		public TreeController(BuyTreeControl BuyTreeControl) {
+			_BuyTreeControl = BuyTreeControl;
+			_TreeList = BuyTreeControl.TreeList;
+			_ColumnFocused = _TreeList.Columns[0];
+			_WatchItems = new List<string>();
+			_WonItems = new List<string>();
+			_Restored = true;
+			_FocusedNodeEventEnabled = true;
+			_EventHub = EventHub.Instance;
+			_TreeList.FocusedNodeChanged += new FocusedNodeChangedEventHandler(_TreeList_FocusedNodeChanged);
+			_EventHub.MetadataChanged += OutlookTreeList_DataChanged;
+			_EventHub.MetadataRenamed += SearchesController_SearchChanged;
+			_EventHub.NodeMoved += buyTreeControl1_SummaryChanged;
+			_EventHub.WatchListItemAdded += OutlookTreeController_WatchListItemAdded;
+			_EventHub.WatchListItemRemoved += TreeController_WatchListItemRemoved;
+		}
 
 		public void PopulateTree() {
 			if (_Restored) {
@@ -381,10 +397,10 @@ namespace zalreTro.Buy {
 			VisualBuyNode vNode = new VisualBuyNode { DisplayName = zalreTro.Buy.Localization.Locale.BuyTreeControl_treeNodeReports, NodeType = BuyNodeType.RootReport };
 			this._ReportNode = this.AppendNode(vNode, ParentNode);
 
-			vNode = new VisualBuyNode { DisplayName = zalreTro.Buy.Localization.Locale.BuyTreeControl_treeNodeFilterPurchasedAll, NodeType = BuyNodeType.ReportBuiltIn };
+			vNode = new VisualBuyNode { DisplayName = zalreTro.Buy.Localization.Locale.BuyTreeControl_treeNodeFilterPurchasedAll, NodeType = BuyNodeType.ReportPurchasedAll };
 			this._PurchasedAll = this.AppendNode(vNode, this._ReportNode);
 
-			vNode = new VisualBuyNode { DisplayName = zalreTro.Buy.Localization.Locale.BuyTreeControl_treeNodeFilterPurchasedThisYear, NodeType = BuyNodeType.ReportBuiltInThisYear };
+			vNode = new VisualBuyNode { DisplayName = zalreTro.Buy.Localization.Locale.BuyTreeControl_treeNodeFilterPurchasedThisYear, NodeType = BuyNodeType.ReportPurchasedThisYear };
 			this._PurchasedLastYear = this.AppendNode(vNode, _ReportNode);
 
 			List<ReportWonMetadata> metadataCollection = DataHelperRepository.GetReportMetadata();
@@ -414,10 +430,10 @@ namespace zalreTro.Buy {
 			VisualBuyNode vNode = new VisualBuyNode { DisplayName = zalreTro.Buy.Localization.Locale.MessagesView_Caption, NodeType = BuyNodeType.RootMessages };
 			this._MessagesNode = this.AppendNode(vNode, null);
 
-			vNode = new VisualBuyNode { DisplayName = zalreTro.Buy.Localization.Locale.MessagesView_Text_Inbox, NodeType = BuyNodeType.MessageInbox };
+			vNode = new VisualBuyNode { DisplayName = zalreTro.Buy.Localization.Locale.MessagesView_Text_Inbox, NodeType = BuyNodeType.MessagesInbox };
 			this._MessagesInboxNode = this.AppendNode(vNode, this._MessagesNode);
 
-			vNode = new VisualBuyNode { DisplayName = zalreTro.Buy.Localization.Locale.MessagesView_Text_Sent, NodeType = BuyNodeType.MessageSent };
+			vNode = new VisualBuyNode { DisplayName = zalreTro.Buy.Localization.Locale.MessagesView_Text_Sent, NodeType = BuyNodeType.MessagesSent };
 			this._MessagesSentNode = this.AppendNode(vNode, this._MessagesNode);
 
 			List<MessagesFolderInfo> otherFolders = DataHelperMessages.GetOtherFolders();
@@ -426,7 +442,7 @@ namespace zalreTro.Buy {
 					MessageMetadata md = new MessageMetadata { MessagesFolder = f, Name = f.FolderName };
 					VisualBuyNode node = new VisualBuyNode {
 						DisplayName = (string.IsNullOrEmpty(f.FolderName)) ? zalreTro.Buy.Localization.Locale.MessagesView_Text_Trash : f.FolderName,
-						NodeType = BuyNodeType.MessageFolder, Metadata = md };
+						NodeType = BuyNodeType.MessagesOther, Metadata = md };
 					this.AppendNode(node, _MessagesNode);
 				}
 			);

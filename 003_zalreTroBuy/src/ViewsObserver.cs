@@ -2,6 +2,7 @@ using System;
 using DevExpress.XtraTreeList;
 using zalreTro.Forms;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Core.DataModel.XP.Display;
 using zalreTro.Buy.Controls;
 using zalreTro.Buy.Utils;

@@ -2,7 +2,7 @@ namespace zalreTro.CommonData
 {
 	using System;
 
-	[System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(zalreTro.CommonData.Licensing.AssemblyLicenseProvider))]
 	public class ExternalTransactionType
 		{
 			#region " Private Fields "

@@ -1,6 +1,6 @@
 namespace zalreTro.CommonData
 {
-	[System.ComponentModel.LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(zalreTro.CommonData.Licensing.AssemblyLicenseProvider))]
 	public class Invoice
 		{
 			public Invoice()

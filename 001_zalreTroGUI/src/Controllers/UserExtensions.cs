@@ -1,4 +1,5 @@
 using System;
+using zalreTro.BLL.Application;
 using zalreTro.CommonData.Utils;
 using zalreTro.Core;
 using zalreTro.Core.Account;

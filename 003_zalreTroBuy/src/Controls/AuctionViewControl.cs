@@ -18,16 +18,12 @@ using CoreUtils = zalreTro.Core.Utils;
 using DataModel = zalreTro.Core.DataModel;
 using Forms = zalreTro.Forms;
 using FormsUtils = zalreTro.Forms.Utils;
-using BLL = zalreTro.Core.BusinessLogic;
 using zalreTro.CommonData;
-using zalreTro.Core.DataModel;
 using zalreTro.Core.DataModel.XP.Display;
 using zalreTro.Forms;
 using zalreTro.Forms.Controls;
 using zalreTro.Buy.Utils;
 using zalreTro.Buy.Localization;
-using zalreTro.Core.Utils;
-using zalreTro.Core.BusinessLogic;
 
 namespace zalreTro.Buy.Controls
 {

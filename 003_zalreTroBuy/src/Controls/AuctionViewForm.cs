@@ -10,6 +10,15 @@ namespace zalreTro.Buy.Controls
 
         public string ViewItemId { get; private set; }
 
+        public AuctionViewForm(AuctionViewControl control, string itemId)
+        {
+            InitializeComponent();
+            this.auctionViewControl = control;
+            this.ViewItemId = itemId;
+            control.Dock = DockStyle.Fill;
+            this.panelControlContent.Controls.Add(control);
+        }
+
         private event CloseFormEventHandler ClosingEvent;
 
         public event CloseFormEventHandler Closing

@@ -2,11 +2,8 @@ using zalreTro.Buy.Localization;
 using zalreTro.Buy.Utils;
 using zalreTro.CommonData;
 using zalreTro.CommonData.Buy;
-using zalreTro.Core.DataModel.Buy;
 using zalreTro.Core.DataModel.XP.Display;
 using zalreTro.Core.Utils.ConvertCurrency;
-using zalreTro.Data;
-using zalreTro.Forms.Controls.Buy;
 using zalreTro.Forms.Localization;
 using System;
 using System.Collections.Generic;
@@ -41,7 +38,7 @@ namespace zalreTro.Buy.Controls
         // Выбранные ID эл-та
         private string mSelectedID = null;
 
-        private BuyAuctionControlViewMode mViewMode = BuyAuctionControlViewMode.Searches;
+        private BuyAuctionControlViewMode eQwzfpIhQ = BuyAuctionControlViewMode.Searches;
 
         #endregion
 
@@ -186,7 +183,7 @@ namespace zalreTro.Buy.Controls
                                             case ShippingStatus.Shipped:
                                                 repositoryItemPictureEdit1.ImageIndex = (int)status;
                                                 var item = (DisplayBuyItem)v.GetRow(ci.RowHandle);
-                                                hint = Locale.ShippingStatus_Shipped + string.Format(" ({0})", item.ShippedDate.Value.ToString("dd.MM.yyyy"));
+                                                hint = Locale.ShippingStatus_Shipped + string.Format(" ({0})", item.ShippedDate.ToString("dd.MM.yyyy"));
                                                 break;
 
                                             case ShippingStatus.NotShipped:
@@ -211,7 +208,7 @@ namespace zalreTro.Buy.Controls
                                                 case PaidStatus.Paid:
                                                     repositoryItemPictureEdit1.ImageIndex = (int)status;
                                                     var item = (DisplayBuyItem)v.GetRow(ci.RowHandle);
-                                                    hint = Locale.PaidStatus_Paid + string.Format(" ({0})", item.PaidTime.Value.ToString("dd.MM.yyyy"));
+                                                    hint = Locale.PaidStatus_Paid + string.Format(" ({0})", item.PaidTime.ToString("dd.MM.yyyy"));
                                                     break;
 
                                                 case PaidStatus.PendingPaid:
@@ -314,7 +311,7 @@ namespace zalreTro.Buy.Controls
         {
             if (mSuspendViewControlChanged) return;
 
-            SelectedItem = (DisplayBuyItem)bindingSourceItems.Current;
+            SelectedItem = (DisplayBuyItem)eSSol5PLpg.Current;
 
             UpdateItemViews();
 
@@ -322,15 +319,13 @@ namespace zalreTro.Buy.Controls
 
             if (mSelectedID != null)
             {
-                ResetItemView(mSelectedID);
+                SetLookItem(mSelectedID);
                 mSelectedID = null;
             }
 
             if (ShowDetailPanel)
             {
-                SetDescription(null);
-                AddListingDescription();
-                AddVariationFilters();
+                ViewItemDetail(null);
                 if (SelectedItem != null)
                 {
                     mSelectedID = SelectedItem.ItemId;
@@ -370,8 +365,8 @@ namespace zalreTro.Buy.Controls
         /// </summary>
         private void OnSelectItems()
         {
-            if (OnSelectItemsRaise != null)
-                OnSelectItemsRaise(this, EventArgs.Empty);
+            if (SelectionChanged != null)
+                SelectionChanged(this, EventArgs.Empty);
         }
 
         #endregion
@@ -403,7 +398,7 @@ namespace zalreTro.Buy.Controls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public zalreTro.Forms.Controls.MessagesMasterDetailControl MessagesControl
         {
-            get { return messagesMasterDetailControl1.MessagesControl; }
+            get { return eF0omFDjrF.MessagesControl; }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -477,7 +472,7 @@ namespace zalreTro.Buy.Controls
         private void checkMenu()
         {
             if (grid.MainView != viewControl)
-                menuReportMode.Checked = true;
+                eMnotF1X6H.Checked = true;
         }
 
         #region Методы методы управления режимом просмотра
@@ -488,24 +483,24 @@ namespace zalreTro.Buy.Controls
         /// <param name="ViewMode">Режим просмотра</param>
         public void SetViewMode(BuyAuctionControlViewMode ViewMode)
         {
-            BuyAuctionControlViewMode oldViewMode = mViewMode;
-            mViewMode = ViewMode;
+            BuyAuctionControlViewMode oldViewMode = eQwzfpIhQ;
+            eQwzfpIhQ = ViewMode;
 
             // Первоначальная установка отображаемой закладки при смене режимов ListView<->ReportList
-            if (mViewMode != BuyAuctionControlViewMode.ReportList && oldViewMode != mViewMode)
+            if (eQwzfpIhQ != BuyAuctionControlViewMode.ReportList && oldViewMode != eQwzfpIhQ)
             {
                 XtraTabControl1.ShowTabHeader = DefaultBoolean.False;
                 XtraTabControl1.SelectedTabPage = XtraTabControl1.TabPages[0];
             }
 
             // Сохраняем сортировку при смене режимов ReportList->List
-            if (mViewMode != BuyAuctionControlViewMode.ReportList && oldViewMode == BuyAuctionControlViewMode.ReportList)
+            if (eQwzfpIhQ != BuyAuctionControlViewMode.ReportList && oldViewMode == BuyAuctionControlViewMode.ReportList)
             {
                 RemoveGroupColumnSortInfo();
             }
 
             // Установка отображаемого меню для всех режимов, кроме поиска
-            if (mViewMode != BuyAuctionControlViewMode.Searches)
+            if (eQwzfpIhQ != BuyAuctionControlViewMode.Searches)
             {
                 checkMenu();
             }
@@ -516,15 +511,15 @@ namespace zalreTro.Buy.Controls
             // только необходимые колонки
             ShowColumns(viewControl.Columns, false);
 
-            switch (mViewMode)
+            switch (eQwzfpIhQ)
             {
                 case BuyAuctionControlViewMode.Searches:
                     //Формы master detail работают в параллельном режиме
                     ShowMasterlPanel = true;
                     ShowDetailPanel = false;
 
-                    messagesMasterDetailControl1.ShowCloseButton = true;
-                    messagesMasterDetailControl1.showFullViewButton = true;
+                    eF0omFDjrF.ShowCloseButton = true;
+                    eF0omFDjrF.showFullViewButton = true;
 
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = true;
@@ -555,11 +550,11 @@ namespace zalreTro.Buy.Controls
                 case BuyAuctionControlViewMode.WonList:
                     ShowMasterlPanel = true;
                     ShowDetailPanel = false;
-                    colWatch.Visible = messagesMasterDetailControl1.ShowCloseButton = true;
+                    colWatch.Visible = eF0omFDjrF.ShowCloseButton = true;
 
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = false;
-                    messagesMasterDetailControl1.showFullViewButton = false;
+                    eF0omFDjrF.showFullViewButton = false;
                     //Устанавливаем видимые колонки по умолчанию
                     SetDefaultVisibleColumn();
                     //Скрываем последующие колонки
@@ -572,11 +567,11 @@ namespace zalreTro.Buy.Controls
                     //Включение/Выключение видимости master detail формы
                     ShowMasterlPanel = true;
                     ShowDetailPanel = false;
-                    messagesMasterDetailControl1.ShowCloseButton = true;
+                    eF0omFDjrF.ShowCloseButton = true;
 
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = false;
-                    messagesMasterDetailControl1.showFullViewButton = false;
+                    eF0omFDjrF.showFullViewButton = false;
                     //Устанавливаем видимые колонки по умолчанию
                     SetDefaultVisibleColumn();
                     //Скрываем последующие колонки
@@ -589,11 +584,11 @@ namespace zalreTro.Buy.Controls
                     //Включение/Выключение видимости master detail формы
                     ShowMasterlPanel = true;
                     ShowDetailPanel = false;
-                    messagesMasterDetailControl1.ShowCloseButton = true;
+                    eF0omFDjrF.ShowCloseButton = true;
 
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = false;
-                    messagesMasterDetailControl1.showFullViewButton = false;
+                    eF0omFDjrF.showFullViewButton = false;
                     // Включаем отображение заголовков закладок
                     XtraTabControl1.ShowTabHeader = DefaultBoolean.True;
                     //Устанавливаем видимые колонки по умолчанию
@@ -611,8 +606,8 @@ namespace zalreTro.Buy.Controls
                     ShowMasterlPanel = false;
                     ShowDetailPanel = true;
 
-                    messagesMasterDetailControl1.ShowCloseButton = false;
-                    messagesMasterDetailControl1.showFullViewButton = false;
+                    eF0omFDjrF.ShowCloseButton = false;
+                    eF0omFDjrF.showFullViewButton = false;
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = false;
                     //отчет отключен
@@ -626,8 +621,8 @@ namespace zalreTro.Buy.Controls
                     ShowMasterlPanel = false;
                     ShowDetailPanel = true;
 
-                    messagesMasterDetailControl1.ShowCloseButton = false;
-                    messagesMasterDetailControl1.showFullViewButton = false;
+                    eF0omFDjrF.ShowCloseButton = false;
+                    eF0omFDjrF.showFullViewButton = false;
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = false;
                     //отчет отключен
@@ -755,9 +750,9 @@ namespace zalreTro.Buy.Controls
             }
 
             onShowSearchResult(Items, BuyAuctionControlViewMode.ReportList);
-            lblTitleWatchingCategoryDiagram(Items);
-            lblCountResultsDiagram(Items);
-            lblLabelDiagram(Items);
+            Chart(Items);
+            ChartToMonth(Items);
+            Compute(Items);
             UpdateDiagramUI();
         }
 
@@ -775,9 +770,9 @@ namespace zalreTro.Buy.Controls
         public void RefreshView()
         {
             //Очищение контрола перед его обновлением
-            bindingSourceItems.ResetCurrentItem();
+            eSSol5PLpg.ResetCurrentItem();
             //Обновление вывода данных
-            messagesMasterDetailControl1.UpdateControl(SelectedItem);
+            eF0omFDjrF.UpdateControl(SelectedItem);
         }
 
         /// <summary>
@@ -796,7 +791,7 @@ namespace zalreTro.Buy.Controls
 
             // Перекладываем результаты в таблицу для их отображения на форме
             grid.FocusedView.BeginDataUpdate();
-            bindingSourceItems.DataSource = Items;
+            eSSol5PLpg.DataSource = Items;
             grid.FocusedView.EndDataUpdate();
 
             ((ColumnView)grid.FocusedView).MoveFirst();

@@ -12,10 +12,8 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraBars.Docking;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraCharts;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -30,18 +28,11 @@ using zalreTro.CommonData.Utils;
 using zalreTro.Forms;
 using zalreTro.Forms.Localization;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Core.Buy;
 using zalreTro.Buy.Utils;
-using zalreTro.Core.Buy.BuyWebServices;
-using zalreTro.Core.Controls.Filters;
-using zalreTro.Core.Controls.Filters.Header;
-using zalreTro.Core.Utils;
-using zalreTro.Core.Controls.Filters.Header.Buy;
-using zalreTro.Core.Controls.Grid;
 using zalreTro.Forms.WaitDialogs;
-using zalreTro.Forms.Controls.Grid;
 using zalreTro.Buy.Localization;
-using zalreTro.Buy.Utils.GridEditors;
 
 namespace zalreTro.Buy.Controls
 {
@@ -226,9 +217,9 @@ namespace zalreTro.Buy.Controls
             {
                 if (Dialogs.ShowQuestion(this, Locale.BuyItemControl_AccountNeededMessage, false))
                 {
-                    if (ec5ofAeowE is not null)
+                    if (AccountNeeded is not null)
                     {
-                        ec5ofAeowE(null, EventArgs.Empty);
+                        AccountNeeded(null, EventArgs.Empty);
                     }
                 }
                 return;
@@ -237,7 +228,7 @@ namespace zalreTro.Buy.Controls
             {
                 if (ViewMode == BuyAuctionControlViewMode.WonList || ViewMode == BuyAuctionControlViewMode.WatchList)
                 {
-                    bool viewMessages = gridHitInfo.Column != null && gridHitInfo.Column.FieldName == "";
+                    bool viewMessages = gridHitInfo.Column != null && gridHitInfo.Column.FieldName == colMessageStatus.FieldName;
                     viewMessages &= SelectedItem.HasUnreadMessages;
                     OnAuctionItemDoubleClicked(viewMessages);
                     return;
@@ -255,9 +246,9 @@ namespace zalreTro.Buy.Controls
                 {
                     if (Dialogs.ShowQuestion(this, Locale.BuyItemControl_AccountNeededMessage, false))
                     {
-                        if (ec5ofAeowE is not null)
+                        if (AccountNeeded is not null)
                         {
-                            ec5ofAeowE(null, EventArgs.Empty);
+                            AccountNeeded(null, EventArgs.Empty);
                         }
                     }
                     return;
@@ -276,9 +267,9 @@ namespace zalreTro.Buy.Controls
 
         private void OnAuctionItemDoubleClicked(bool viewMessages = false)
         {
-            if (e2Qo5J2dWE != null && this.SelectedItem != null) {
+            if (AuctionViewItemDoubleClicked != null && this.SelectedItem != null) {
                 var e = new AuctionViewItemDoubleClickedEventArgs(this.SelectedItem.ItemId, viewMessages);
-                e2Qo5J2dWE(this, e);
+                AuctionViewItemDoubleClicked(this, e);
             }
         }
 
@@ -300,11 +291,11 @@ namespace zalreTro.Buy.Controls
             evW4LQbwSd.BeginUpdate();
             if (SelectedItem != null && AppContext.CurrentAccount != null)
             {
-                if (e.HitInfo.Column.Name == "")
+                if (e.HitInfo.Column == colTitle)
                 {
                     MenuItemCopyItemTitleToClipboard.Visibility = BarItemVisibility.Always;
                 }
-                if (e.HitInfo.Column.Name == "")
+                if (e.HitInfo.Column == colSellerId)
                 {
                     MenuItemCopySellerNameToClipboard.Visibility = MenuItemAddSellerToBlackList.Visibility = MenuItemAddSellerToFavouriteList.Visibility = BarItemVisibility.Always;
                 }
@@ -458,7 +449,7 @@ namespace zalreTro.Buy.Controls
                     if (!ActiveAuctionItemViewForm(SelectedItem.ItemId))
                     {
                         AuctionViewControl detail = new AuctionViewControl();
-                        InitDetailControl(detail);
+                        InitializeDataAcessSection(detail);
                         ViewItemDetail(detail);
                         AuctionViewForm form = new AuctionViewForm(detail, SelectedItem.ItemId);
                         form.Closing += new CloseFormEventHandler(AuctionViewForm_Closing);
@@ -489,7 +480,7 @@ namespace zalreTro.Buy.Controls
                 return;
             }
             Amount amount = null;
-            if (e.Column.FieldName == "")
+            if (e.Column.FieldName == colPrice.FieldName)
             {
                 if (item.ItemListingType != ItemListingType.FixedPrice)
                 {
@@ -499,7 +490,7 @@ namespace zalreTro.Buy.Controls
                 e.DisplayText = null;
                 return;
             }
-            if (e.Column.FieldName == "")
+            if (e.Column.FieldName == colBuyItNowPrice.FieldName)
             {
                 if (item.ItemListingType != ItemListingType.Auction)
                 {
@@ -509,12 +500,12 @@ namespace zalreTro.Buy.Controls
                 e.DisplayText = null;
                 return;
             }
-            if (e.Column.FieldName == "")
+            if (e.Column.FieldName == colYourMaxBid.FieldName)
             {
                 e.DisplayText = FormatAmount(e.Value as Amount, item.ConvertedMaxBid);
                 return;
             }
-            if (e.Column.FieldName == "")
+            if (e.Column.FieldName == colShippingCost.FieldName)
             {
                 if (e.Value != null)
                 {
@@ -528,19 +519,19 @@ namespace zalreTro.Buy.Controls
                     return;
                 }
             }
-            else if (e.Column.FieldName == "")
+            else if (e.Column.FieldName == colEndPrice.FieldName)
             {
                 e.DisplayText = FormatAmount(e.Value as Amount, item.ConvertedEndPrice);
             }
-            else if (e.Column.FieldName == "")
+            else if (e.Column.FieldName == colOverallPrice.FieldName)
             {
                 e.DisplayText = FormatAmount(e.Value as Amount, item.ConvertedTotalPrice);
             }
-            else if (e.Column.FieldName == "")
+            else if (e.Column.FieldName == colTimeLeft.FieldName)
             {
                 e.DisplayText = item.IsEnded ? Locale.BuyItemControl_Text_ItemEnded : DateTimeExtensions.ToString(item.SpanTimeLeft, Locale.CharDay, Locale.CharHour, Locale.CharMinute);
             }
-            else if (e.Column.FieldName == "")
+            else if (e.Column.FieldName == colSellerId.FieldName)
             {
                 e.DisplayText = item.SellerFeedbackScore.ToString() + "" + item.SellerPosFeedback.ToString("") + "";
             }

@@ -2,15 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using zalreTro.Buy.Localization;
-using zalreTro.Common.UI.ColumnChooser;
 using zalreTro.Buy.Utils;
-using zalreTro.Logger;
-using zalreTro.Core.Utils;
-using zalreTro.Core.DataModel.XP;
-using zalreTro.Core.Utils.Misc;
 using zalreTro.Core.DataModel.XP.Display;
 using zalreTro.Core.Utils.ConvertCurrency;
-using zalreTro.Core.Utils.FormattingHelpers;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -23,18 +17,10 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraCharts;
 using zalreTro.Forms.Localization;
 using zalreTro.Forms.Utils;
-using zalreTro.Forms.Controls.Filters;
-using zalreTro.Service.ResultsHandlers.Buy;
 using zalreTro.Core;
-using zalreTro.Buy.MsgSessionLogger;
-using zalreTro.Core.AppContext;
-using zalreTro.Core.Utils.MsgSessionLogger;
-using zalreTro.Core.DataModel.DataSteps;
-using zalreTro.Core.Utils.CurrencyInfo;
-using zalreTro.Buy.Filters;
-using zalreTro.CommonData.Source;
+using AppContext = zalreTro.Core.AppContext;
+using static zalreTro.Core.AppContext;
 using zalreTro.CommonData.User;
-using zalreTro.Forms.UCGrid.GridViewUtils;
 
 namespace zalreTro.Buy.Controls
 {
@@ -78,18 +64,18 @@ namespace zalreTro.Buy.Controls
                 colListingType.Caption = Locale.BuyItemControl_colListingType;
                 colMessageStatus.Caption = Locale.BuyItemControl_colMessageStatus;
                 grid.EmbeddedNavigator.TextStringFormat = Locale.BuyItemControl_RecordsFound;
-                gridView.GroupPanelText = Locale.BuyItemControl_GroupPanelText;
+                efIoxMfMVj.GroupPanelText = Locale.BuyItemControl_GroupPanelText;
                 
                 xtpMainTab.Text = Locale.BuyItemControl_xtpMainTab;
                 xtpDaysChartTab.Text = Locale.BuyItemControl_xtpDaysChartTab;
                 xtpMonthsChartTab.Text = Locale.BuyItemControl_xtpMonthsChartTab;
 
-                chartControl.Titles[0].Text = Locale.BuyItemControl_chartControl_Title;
-                chartControl2.Titles[0].Text = Locale.BuyItemControl_chartControl_Title;
+                e284TBgcFw.Titles[0].Text = Locale.BuyItemControl_chartControl_Title;
+                eLUCZiX7Hw.Titles[0].Text = Locale.BuyItemControl_chartControl_Title;
                 colSelSellerRatingStar.Caption = Locale.BuyItemControl_colSellerRatingStar;
 
-                this.btnGridViewCheck.ToolTip = Locale.BuyAuctionControl_ToolTip_checkGridView;
-                this.btnGardViewCheck.ToolTip = Locale.BuyAuctionControl_ToolTip_checkGardView;
+                this.eMnotF1X6H.ToolTip = Locale.BuyAuctionControl_ToolTip_checkGridView;
+                this.e1VouEe6kT.ToolTip = Locale.BuyAuctionControl_ToolTip_checkGardView;
 
                 //auction context menu
                 this.MenuItemCopyItemTitleToClipboard.Caption = Locale.BuyAuctionControl_ctxShowMessagesInCopyItemTitle;
@@ -98,7 +84,7 @@ namespace zalreTro.Buy.Controls
                 this.MenuItemAddSellerToFavouriteList.Caption = Locale.BuyAuctionControl_ctxShowMessagesInFavouriteListSellerAdd;
 
                 UpdateDiagramUI();
-                gridView.BestFitColumns();
+                efIoxMfMVj.BestFitColumns();
             }
         }
 
@@ -109,7 +95,7 @@ namespace zalreTro.Buy.Controls
 
         public void CurrencyUpdate()
         {
-            List<DisplayBuyItem> list = (List<DisplayBuyItem>) _bs.DataSource;
+            List<DisplayBuyItem> list = (List<DisplayBuyItem>) eSSol5PLpg.DataSource;
 
             foreach (DisplayBuyItem item in list)
             {
@@ -117,12 +103,12 @@ namespace zalreTro.Buy.Controls
             }
 
             //reportItems recoveri
-            if (_currentViewMode == BuyAuctionControlViewMode.ReportList)
+            if (eQwzfpIhQ == BuyAuctionControlViewMode.ReportList)
             {
                 ShowReportItems(list);
             }
 
-            gridView.BestFitColumns();
+            efIoxMfMVj.BestFitColumns();
         }
 
         public void UpdateDiagramUI()
@@ -131,17 +117,17 @@ namespace zalreTro.Buy.Controls
                 return;
 
             ////chart first axis
-            XYDiagram diagram = (XYDiagram)chartControl.Diagram;
+            XYDiagram diagram = (XYDiagram)e284TBgcFw.Diagram;
             diagram.AxisY.Title.Text = string.Format("{0} {1}", Locale.BuyItemControl_chartControl_AxisY, AppContext.ConvertCurrency);
             diagram.AxisX.Title.Text = Locale.BuyItemControl_chartControl_AxisX;
 
             //chart second axis
-            XYDiagram diagram2 = (XYDiagram)chartControl2.Diagram;
+            XYDiagram diagram2 = (XYDiagram)eLUCZiX7Hw.Diagram;
             diagram2.AxisY.Title.Text = string.Format("{0} {1}", Locale.BuyItemControl_chartControl_AxisY, AppContext.ConvertCurrency);
             diagram2.AxisX.Title.Text = Locale.BuyItemControl_chartControl_AxisX;
 
             //updat chart title
-            chartControl.Titles[1].Text = chartControl2.Titles[1].Text = string.Format(Locale.BuyItemControl_buyTotalInfo, _count, AppContext.ConvertCurrency, _totalAmount); 
+            e284TBgcFw.Titles[1].Text = eLUCZiX7Hw.Titles[1].Text = string.Format(Locale.BuyItemControl_buyTotalInfo, ex0oSLwMUr, AppContext.ConvertCurrency, eneoZJLeo7); 
         }
 
         public event EventHandler AccountNeeded;

@@ -6,7 +6,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 
 using zalreTro.CommonData.Utils;
-using zalreTro.Core.AppContext;
+using static zalreTro.Core.AppContext;
 using zalreTro.Core.DataModel.XP.Display;
 using zalreTro.Forms;
 using zalreTro.Forms.Localization;
@@ -39,17 +39,17 @@ namespace zalreTro.Buy.Controls
             {
                 if (ViewMode == BuyAuctionControlViewMode.WonList || ViewMode == BuyAuctionControlViewMode.WatchList)
                 {
-                    AddItemToList(false);
+                    OnAuctionItemDoubleClicked(false);
                     return;
                 }
             }
 
-            PerformDefaultAction();
+            OnViewItemDetail();
         }
 
         private void BuyAuctionControlAddToBlackListItemCtrl_ItemClick(object sender, ItemClickEventArgs e)
         {
-            AddItemToList(true);
+            OnAuctionItemDoubleClicked(true);
         }
 
         private void copySellerTitleItemCtrl_ItemClick(object sender, ItemClickEventArgs e)

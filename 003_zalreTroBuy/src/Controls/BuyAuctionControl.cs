@@ -6,44 +6,30 @@ using System.Drawing;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
-using Dispatcher = zalreTro.Core.Dispatcher.Dispatcher;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Layout;
-using zalreTro.Core.DataModel.Enums;
-using zalreTro.Core.DataModel.Xml;
 using zalreTro.Buy.Utils;
-using zalreTro.Buy.Features;
-using zalreTro.Buy.Labels;
 
 using zalreTro.Buy.Controls;
 using zalreTro.Core;
-using zalreTro.Core.Utils;
+using AppContext = zalreTro.Core.AppContext;
 using DevExpress.XtraCharts;
 using Color = System.Drawing.Color;
-using Img = zalreTro.Core.Properties.Resources;
 using Pen = System.Drawing.Pen;
 using Rectangle = System.Drawing.Rectangle;
-using zalreTro.Core.DataModel.Labels;
-using zalreTro.Core.DataModel.XP;
-using zalreTro.Core.DataModel.XP.Data;
 using zalreTro.Core.DataModel.XP.Display;
 using zalreTro.Forms;
 using zalreTro.Forms.Localization;
 using zalreTro.Forms.Utils;
 using zalreTro.Forms.Utils.Helpers;
-using zalreTro.Forms.Utils.Managers;
-using zalreTro.Forms.Utils.Renderers;
 using zalreTro.Forms.WaitDialogs;
 using Font = System.Drawing.Font;
-using UB = zalreTro.Forms.Utils.Binder;
-using Utils = zalreTro.Buy.Utils.Utils;
 using Brushes = System.Drawing.Brushes;
 using Point = System.Drawing.Point;
 using Image = System.Drawing.Image;
 using zalreTro.Buy.Localization;
 using System.Reflection;
-using DevExpress.Data.Filtering;
 using DevExpress.Data;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraBars.Ribbon;
@@ -54,8 +40,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid.Views.Card;
-using zalreTro.Core.Localization;
-using zalreTro.Forms.Components;
 using Locale = zalreTro.Buy.Localization.Locale;
 namespace zalreTro.Buy.Controls
 {
@@ -65,27 +49,24 @@ namespace zalreTro.Buy.Controls
     [LicenseProvider(typeof (LicenseProvider))]
     public partial class BuyAuctionControl : XtraUserControl, ILocalizable
     {
-        private BuyAuctionControlViewMode _viewMode;
-        private BindingSource _bindingSource;
+        private BindingSource eSSol5PLpg;
         private bool _isDataLoaded;
         private AppearanceObject _selectedRowAppearance;
         private string _lastSearchText;
         private double _priceMin;
         private double _priceMax;
         private int _zoomLevel;
-        private AuctionViewControl _itemDetails;
+        private AuctionViewControl eF0omFDjrF;
         private GridColumnSortInfo[] _savedSortInfo;
         private int _savedTopRowIndex;
         private string _savedFocusedItemId;
         private bool _isRestoringLayout;
         private bool _isMouseDownHandled;
-        private MouseButtons _pressedMouseButton;
-        private EventHandler OnNeedAccount;
-        private EventHandler<AuctionViewItemDoubleClickedEventArgs> _itemDoubleClicked;
+        private MouseButtons e3LopeYADa;
         private IContainer components;
         private SplitContainer splitContainer;
         protected GridControl grid;
-        protected DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit ripPhoto;
+        protected DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit eGmojEX90W;
         protected DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit rimeTitle;
         protected DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit ripStar;
         protected DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit ripBIN;
@@ -93,10 +74,10 @@ namespace zalreTro.Buy.Controls
         private PanelControl panelControl1;
         private PanelControl panelControl2;
         private PanelControl panelControl3;
-        private CheckButton checkButton1;
-        private CheckButton checkButton2;
+        private CheckButton eMnotF1X6H;
+        private CheckButton e1VouEe6kT;
         private PanelControl panelControl4;
-        private DevExpress.XtraGrid.Views.Grid.GridView _bvDisplayBuyItems;
+        private DevExpress.XtraGrid.Views.Grid.GridView efIoxMfMVj;
         private GridColumn gridColumn1;
         private GridColumn gridColumn2;
         private GridColumn gridColumn3;
@@ -104,14 +85,14 @@ namespace zalreTro.Buy.Controls
         private GridColumn gridColumn5;
         private GridColumn gridColumn6;
         private GridColumn gridColumn7;
-        private GridColumn colFinishesIn;
+        private GridColumn colTimeLeft;
         private CardView cardView1;
         private GridColumn gridColumn8;
         private GridColumn gridColumn9;
         private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEdit2;
         private GridColumn gridColumn10;
-        private ZoomTrackBarControl zoomTrackBarControl1;
-        private LayoutView layoutView1;
+        private ZoomTrackBarControl e6uo97v0Vn;
+        private LayoutView ea1oRbUkpX;
         private LayoutViewColumn layoutViewColumn1;
         private LayoutViewColumn layoutViewColumn2;
         private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEdit3;
@@ -120,7 +101,7 @@ namespace zalreTro.Buy.Controls
         private LayoutViewColumn layoutViewColumn4;
         private LayoutViewColumn layoutViewColumn5;
         private LayoutViewColumn layoutViewColumn6;
-        private GridColumn colSellerID;
+        private GridColumn colSellerId;
         private GridColumn gridColumn12;
         private GridColumn gridColumn13;
         private GridColumn gridColumn14;
@@ -143,7 +124,7 @@ namespace zalreTro.Buy.Controls
         private ImageList imageList4;
         private ToolTipController m_toolTipController;
         private GridColumn gridColumn22;
-        private PopupMenu mnuContextMenu;
+        private PopupMenu evW4LQbwSd;
         private BarManager mgrContextMenus;
         private BarDockControl barDockControlTop;
         private BarDockControl barDockControlBottom;
@@ -167,10 +148,10 @@ namespace zalreTro.Buy.Controls
         private GridColumn gridColumn30;
         private GridColumn gridColumn31;
         private PopupMenu popupMenu1;
-        private DevExpress.XtraTab.XtraTabControl xtraTabControl1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage1;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage2;
-        private ChartControl chartControl1;
+        private DevExpress.XtraTab.XtraTabControl XtraTabControl1;
+        private DevExpress.XtraTab.XtraTabPage xtpMainTab;
+        private DevExpress.XtraTab.XtraTabPage xtpDaysChartTab;
+        private ChartControl e284TBgcFw;
         private GridColumn gridColumn32;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repImageComboBox1;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit ripBinButtonEdit;
@@ -198,9 +179,9 @@ namespace zalreTro.Buy.Controls
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit7;
         private GridColumn gridColumn36;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit8;
-        private DevExpress.XtraTab.XtraTabPage xtraTabPage3;
-        private ChartControl chartControl2;
-        private DisplayBuyItem _selectedItem;
+        private DevExpress.XtraTab.XtraTabPage xtpMonthsChartTab;
+        private ChartControl eLUCZiX7Hw;
+        private DisplayBuyItem eqrCS8msA0;
 
         /// <summary>
         /// Gets or sets a value indicating whether to display the detail panel.
@@ -227,7 +208,7 @@ namespace zalreTro.Buy.Controls
         /// </summary>
         public BuyAuctionControlViewMode ViewMode
         {
-            get { return _viewMode; }
+            get { return eQwzfpIhQ; }
         }
 
         /// <summary>
@@ -249,12 +230,12 @@ namespace zalreTro.Buy.Controls
 
             if (detailControl == null)
             {
-                this._itemDetails = control;
+                this.eF0omFDjrF = control;
 
-                this.splitContainer.Panel2.Controls.Add(_itemDetails);
+                this.splitContainer.Panel2.Controls.Add(eF0omFDjrF);
 
-                _itemDetails.CloseButtonClicked += _itemDetails_CloseButtonClicked;
-                _itemDetails.CloseButtonClicked += OnCloseButtonClicked;
+                eF0omFDjrF.CloseButtonClicked += msgLink_Selected;
+                eF0omFDjrF.CloseButtonClicked += AuctionViewForm_Closing;
             }
             else
             {
@@ -267,14 +248,14 @@ namespace zalreTro.Buy.Controls
         {
             CreateTimeLeftStyleFormatCondition();
             repImageComboBox1.SmallImages = il4;
-            _bvDisplayBuyItems.CustomDrawCell += bvDisplayBuyItems_CustomDrawCell;
+            efIoxMfMVj.CustomDrawCell += bvDisplayBuyItems_CustomDrawCell;
             ripBinButtonEdit.ButtonClick += ripBinButtonEdit_ButtonClick;
         }
 
 
         void ripBinButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            string sellerName = (string)this._bvDisplayBuyItems.GetRowCellValue(this._bvDisplayBuyItems.FocusedRowHandle, colSellerID);
+            string sellerName = (string)this.efIoxMfMVj.GetRowCellValue(this.efIoxMfMVj.FocusedRowHandle, colSellerId);
             if (!string.IsNullOrEmpty(sellerName))
             {
                 ShowFeedbackForm(sellerName);
@@ -287,9 +268,9 @@ namespace zalreTro.Buy.Controls
             {
                 if (Dialogs.ShowQuestion(this, Locale.BuyItemControl_AccountNeededMessage, false))
                 {
-                    if (OnNeedAccount != null)
+                    if (AccountNeeded != null)
                     {
-                        OnNeedAccount(null, EventArgs.Empty);
+                        AccountNeeded(null, EventArgs.Empty);
                     }
                 }
                 return;
@@ -299,7 +280,7 @@ namespace zalreTro.Buy.Controls
             {
                 using (FeedbackDetailsForm form = new FeedbackDetailsForm())
                 {
-                    form.FeedbackLoad += OnFeedbackDetailsFormDataLoad;
+                    form.FeedbackLoad += BuyAuctionControl_CommonMonitorThreadLoadedFeedback;
 
                     form.SellerID = sellerName;
                     form.StartPosition = FormStartPosition.CenterParent;
@@ -338,14 +319,14 @@ namespace zalreTro.Buy.Controls
 
         private void CreateTimeLeftStyleFormatCondition()
         {
-            StyleFormatCondition condition = GridUtils.GetTimeLeftStyleFormatCondition(this.colFinishesIn, new TimeSpan(0, 24, 0, 0));
-            this._bvDisplayBuyItems.FormatConditions.Add(condition);
+            StyleFormatCondition condition = GridUtils.GetTimeLeftStyleFormatCondition(this.colTimeLeft, new TimeSpan(0, 24, 0, 0));
+            this.efIoxMfMVj.FormatConditions.Add(condition);
         }
 
         void ExtendRendering1()
         {
-            m_toolTipController.GetActiveObjectInfo += m_toolTipController_GetActiveObjectInfo;
-            this.layoutView1.MouseDown += layoutView1_MouseDown;
+            m_toolTipController.GetActiveObjectInfo += toolTipController1_GetActiveObjectInfo;
+            this.ea1oRbUkpX.MouseDown += grid_EmbeddedNavigator_MouseDown;
         }
 
         void ExtendContextMenu()
@@ -354,25 +335,25 @@ namespace zalreTro.Buy.Controls
                 return;
 
             this.MenuItemShowDetails = new BarButtonItem(mgrContextMenus, Locale.BuyItemControl_ctxShowItemDetais);
-            this.MenuItemShowDetails.ItemClick += qbDetails_ItemClick;
+            this.MenuItemShowDetails.ItemClick += BuyAuctionControl_ActionClicked;
 
             this.MenuItemShowMessagesInDetails = new BarButtonItem(mgrContextMenus, Locale.BuyItemControl_ctxShowMessagesInItemDetais);
-            this.MenuItemShowMessagesInDetails.ItemClick += qbMessages_ItemClick;
+            this.MenuItemShowMessagesInDetails.ItemClick += BuyAuctionControlAddToBlackListItemCtrl_ItemClick;
 
             this.MenuItemCopyItemTitleToClipboard = new BarButtonItem(mgrContextMenus, Locale.BuyAuctionControl_ctxShowMessagesInCopyItemTitle);
-            this.MenuItemCopyItemTitleToClipboard.ItemClick += new ItemClickEventHandler(MenuItemCopyItemTitleToClipboard_ItemClick);
+            this.MenuItemCopyItemTitleToClipboard.ItemClick += new ItemClickEventHandler(copySellerTitleItemCtrl_ItemClick);
 
             this.MenuItemCopySellerNameToClipboard = new BarButtonItem(mgrContextMenus, Locale.BuyAuctionControl_ctxShowMessagesInCopySellerName);
-            this.MenuItemCopySellerNameToClipboard.ItemClick += new ItemClickEventHandler(MenuItemCopySellerNameToClipboard_ItemClick);
+            this.MenuItemCopySellerNameToClipboard.ItemClick += new ItemClickEventHandler(copySellerIDItemCtrl_ItemClick);
 
 
             this.MenuItemAddSellerToBlackList = new BarButtonItem(mgrContextMenus, Locale.BuyAuctionControl_ctxShowMessagesInBlacklistSellerAdd);
-            this.MenuItemAddSellerToBlackList.ItemClick += new ItemClickEventHandler(MenuItemAddSellerToBlackList_ItemClick);
+            this.MenuItemAddSellerToBlackList.ItemClick += new ItemClickEventHandler(BuyAuctionControlAddToBlackListItemCtrl_ItemClick_1);
 
             this.MenuItemAddSellerToFavouriteList = new BarButtonItem(mgrContextMenus, Locale.BuyAuctionControl_ctxShowMessagesInFavouriteListSellerAdd);
-            this.MenuItemAddSellerToFavouriteList.ItemClick += new ItemClickEventHandler(MenuItemAddSellerToFavouriteList_ItemClick);
+            this.MenuItemAddSellerToFavouriteList.ItemClick += new ItemClickEventHandler(BuyAuctionControlAddToFavouritesItemCtrl_ItemClick);
 
-            mnuContextMenu.ItemLinks.AddRange(new[]{
+            evW4LQbwSd.ItemLinks.AddRange(new[]{
                 this.MenuItemShowDetails,
                 this.MenuItemShowMessagesInDetails,
                 this.MenuItemCopyItemTitleToClipboard,

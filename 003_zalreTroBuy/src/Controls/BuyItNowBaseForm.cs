@@ -7,6 +7,7 @@ using zalreTro.CommonData.Buy;
 using zalreTro.CommonData.Common;
 using zalreTro.CommonData.Utils;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Core.Buy;
 using zalreTro.Core.Utils.ConvertCurrency;
 using zalreTro.Forms;
@@ -66,6 +67,17 @@ namespace zalreTro.Buy.Controls
         protected DXValidationProvider dxvp;
         private PictureBox pictureBoxSellerStar;
         #endregion Fields
+
+        public BuyItNowBaseForm()
+        {
+            InitializeComponent();
+            _eventHub = EventHub.Instance;
+            _stringBuilder = new StringBuilder();
+            _tickSpan = TimeSpan.FromMilliseconds(c_TimerIntervalMs);
+            this.Load += new EventHandler(BidFormLoad);
+            this.timerUpdater.Tick += new EventHandler(BidFormTimerTask);
+            Thesaurus.CultureChanged += new ThesaurusEventHandler(OnLocaleChanged);
+        }
 
         #region Properties
 

@@ -11,6 +11,7 @@ using zalreTro.CommonData.Common;
 using zalreTro.CommonData.Utils;
 using zalreTro.Buy.Localization;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Forms;
 using zalreTro.Forms.WaitDialogs;
 using zalreTro.Forms.Localization;

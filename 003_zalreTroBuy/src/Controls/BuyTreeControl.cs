@@ -8,8 +8,6 @@ using zalreTro.Forms;
 using zalreTro.Forms.Localization;
 using zalreTro.Buy.Localization;
 using zalreTro.CommonData;
-using zalreTro.Core.ValueType;
-using zalreTro.Core.Collections;
 using zalreTro.Buy.Utils;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;

@@ -7,6 +7,7 @@ using zalreTro.CommonData.Common;
 using zalreTro.Buy.Localization;
 using zalreTro.Buy.Controls;
 using zalreTro.Forms.Localization;
+using LocalizedEnumConverter = zalreTro.Forms.Localization.LocalizedEnumConverter;
 
 namespace zalreTro.Buy.Controls
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.CommonData;
 using zalreTro.CommonData.Common;
 using zalreTro.CommonData.Utils;

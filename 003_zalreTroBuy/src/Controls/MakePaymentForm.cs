@@ -8,7 +8,6 @@ using zalreTro.Buy.Properties;
 using zalreTro.Buy.Localization;
 using zalreTro.CommonData;
 using zalreTro.CommonData.Common;
-using zalreTro.CommonData.Math;
 using zalreTro.CommonData.Utils;
 using zalreTro.Forms;
 

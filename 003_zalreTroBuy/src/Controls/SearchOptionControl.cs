@@ -9,6 +9,7 @@ using zalreTro.BLL.Settings;
 using zalreTro.Buy.Localization;
 using zalreTro.Buy.Utils;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Core.DataStorageServices;
 
 using DevExpress.XtraLayout;
@@ -20,6 +21,7 @@ using zalreTro.Forms;
 using zalreTro.Forms.Forms;
 using zalreTro.Forms.Localization;
 using zalreTro.Forms.Utils;
+using zalreTro.Forms.Utils.Helpers;
 using zalreTro.CommonData.Search;
 
 namespace zalreTro.Buy.Controls
@@ -34,7 +36,7 @@ namespace zalreTro.Buy.Controls
         private string m_strCategoryID;
         private string m_strCategoryName;
         private string m_strCateogryFullPath;
-        private CombinedItemSpecificFilterControl itemSpecifics;
+        private ItemSpecificsStatusController itemSpecifics;
         private ComboBoxEnumAdaptor<SearchSortOrder> comboBoxAdaptor;
         bool isFavouriteSellerSelected = false;
 
@@ -52,8 +54,8 @@ namespace zalreTro.Buy.Controls
 
             myMetadata = new SearchMetadata();
 
-            itemSpecifics = new CombinedItemSpecificFilterControl(itemSpecificsEditor);
-            itemSpecifics.ResetTreeList();   
+            itemSpecifics = new ItemSpecificsStatusController(itemSpecificsEditor);
+            itemSpecifics.Clear();   
          
             this.comboBoxAdaptor = new ComboBoxEnumAdaptor<SearchSortOrder>(comboBoxSortOrder, EnumLocalizer.Localize);
 
@@ -137,12 +139,12 @@ namespace zalreTro.Buy.Controls
 
         private void UpdateItemSpecifics()
         {
-            itemSpecifics.PopulateTreeList(SearchSpecifics);
+            itemSpecifics.LoadData(SearchSpecifics);
         }
 
         private void ResetItemSpecifics()
         {
-            itemSpecifics.ResetTreeList();
+            itemSpecifics.Clear();
         }
 
         private void UpdateFullCategoryPath()
@@ -562,6 +564,10 @@ namespace zalreTro.Buy.Controls
                 Button_Click(sender, new DevExpress.XtraEditors.Controls.ButtonPressedEventArgs(textBoxKeywords.Properties.Buttons[0]));
             }
         }
+
+        // The prefix of the site names is read from an obfuscated member that is not in the tree; it is left
+        // empty (the invariant culture's name) rather than guessed.
+        private readonly System.Globalization.CultureInfo bayLangCode = System.Globalization.CultureInfo.InvariantCulture;
 
         private void SetupSites()
         {

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using zalreTro.Buy.Controls;
 using zalreTro.Buy.Localization;
 using zalreTro.CommonData;
-using zalreTro.CommonData.Valuta;
 
 namespace zalreTro.Buy.Controls
 {

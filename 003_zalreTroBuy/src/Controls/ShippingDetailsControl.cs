@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using zalreTro.Buy.Localization;
 using zalreTro.Core.DataModel.XP.Display;
 using zalreTro.Forms.Localization;
+using LocalizedEnumConverter = zalreTro.Forms.Localization.LocalizedEnumConverter;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;

@@ -60,6 +60,15 @@ namespace zalreTro.Buy.Controls
 
         public event EventHandler<CancelEventArgs> ActionCalled;
 
+        public WatchForm()
+        {
+            InitializeComponent();
+            eventHub = EventHub.Instance;
+            this.Shown += new EventHandler(WatchForm_Shown);
+            this.timer.Tick += new EventHandler(Timer_Tick);
+            Thesaurus.CultureChanged += new ThesaurusEventHandler(LocalizationChanged);
+        }
+
 
 
         void StopTimer() { timer.Stop(); }

@@ -987,5 +987,17 @@ namespace zalreTro.Buy.Properties {
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
+        
+        internal static string FontNameLabelBold {
+            get {
+                return ResourceManager.GetString("FontNameLabelBold", resourceCulture);
+            }
+        }
+        
+        internal static string GridColumnTimeLeftInSeconds {
+            get {
+                return ResourceManager.GetString("GridColumnTimeLeftInSeconds", resourceCulture);
+            }
+        }
     }
 }

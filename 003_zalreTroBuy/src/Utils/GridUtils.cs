@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using DevExpress.XtraGrid.Columns;
+using zalreTro.Buy.Properties;
 
 namespace zalreTro.Buy.Utils
 {

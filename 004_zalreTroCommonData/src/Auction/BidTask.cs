@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using zalreTro.CommonData.User;
 using zalreTro.CommonData.Common;
 using zalreTro.CommonData.Message;
-using zalreTro.CommonData.Action;
-using zalreTro.CommonData.Stat;
 
 namespace zalreTro.CommonData.Auction
 {

@@ -5,7 +5,7 @@ using zalreTro.CommonData;
 namespace zalreTro.CommonData.Auction
 {
     [DataContract]
-	[LicenseProvider(typeof(LicensingSupport.AppLicenseProvider))]
+	[LicenseProvider(typeof(zalreTro.CommonData.Licensing.AssemblyLicenseProvider))]
 	public class TaskCategory
     {
 		[DataMember]

@@ -3,7 +3,7 @@ using System.Drawing;
 
 namespace zalreTro.CommonData.Buy
 {
-    [LicenseProvider(typeof(LicensingSupport.AppLicenseProvider))]
+    [LicenseProvider(typeof(zalreTro.CommonData.Licensing.AssemblyLicenseProvider))]
 	public class ChallengeToken
     {
 		public string ChallengeTokenID

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using zalreTro.CommonData;
-using zalreTro.CommonData.Exceptions;
 using zalreTro.CommonData.Utils;
 
 namespace zalreTro.CommonData.Common

@@ -8,7 +8,7 @@ using zalreTro.CommonData.Utils;
 namespace zalreTro.CommonData.Common
 {
 
-	[LicenseProvider(typeof(CommonDataLicenseProvider))]
+	[LicenseProvider(typeof(zalreTro.CommonData.Licensing.AssemblyLicenseProvider))]
 	public class Item
 	{
 		private string eItemId;

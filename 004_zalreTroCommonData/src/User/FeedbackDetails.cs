@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using zalreTro.CommonData.DatabaseClasses;
-using zalreTro.CommonData.EntityManagers;
 
 namespace zalreTro.CommonData.User
 {

@@ -6,7 +6,7 @@ using System.ServiceModel.Channels;
 
 namespace zalreTro.CommonData.Utils
 {
-    [LicenseProvider(typeof(bCheck.mLicenseProvider))]
+    [LicenseProvider(typeof(zalreTro.CommonData.Licensing.AssemblyLicenseProvider))]
     internal class InjectCredHeader : IClientMessageInspector
     {
         private string _encoded;
@@ -28,7 +28,7 @@ namespace zalreTro.CommonData.Utils
         /// <summary>
         /// WCF passes the returned object back as correlationState to AfterReceiveReply.
         /// </summary>
-        public object BeforeSendRequest(ref Message request, System.ServiceModel.IClientChannel channel)
+        public object BeforeSendRequest(ref System.ServiceModel.Channels.Message request, System.ServiceModel.IClientChannel channel)
         {
             try
             {
@@ -43,7 +43,7 @@ namespace zalreTro.CommonData.Utils
             return request;
         }
 
-        public void AfterReceiveReply(ref Message reply, object correlationState)
+        public void AfterReceiveReply(ref System.ServiceModel.Channels.Message reply, object correlationState)
         {
             bool isFault = reply.IsFault;
             try

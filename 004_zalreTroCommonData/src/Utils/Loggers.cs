@@ -10,7 +10,7 @@ using System.Security;
 
 namespace zalreTro.CommonData.Utils
 {
-    [LicenseProvider(typeof(bCheck.mLicenseProvider))]
+    [LicenseProvider(typeof(zalreTro.CommonData.Licensing.AssemblyLicenseProvider))]
     public class Loggers
     {
         public static readonly ILog Mailer;
@@ -26,7 +26,7 @@ namespace zalreTro.CommonData.Utils
         }
     }
 
-    [LicenseProvider(typeof(bCheck.mLicenseProvider))]
+    [LicenseProvider(typeof(zalreTro.CommonData.Licensing.AssemblyLicenseProvider))]
     public class NumberGenerator
     {
         static NumberGenerator()
@@ -50,7 +50,7 @@ namespace zalreTro.CommonData.Utils
         }
     }
 
-    [LicenseProvider(typeof(bCheck.mLicenseProvider))]
+    [LicenseProvider(typeof(zalreTro.CommonData.Licensing.AssemblyLicenseProvider))]
     public class UtilsLogger
     {
         private static readonly ILog _Log = LogManager.GetLogger("");

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -15,7 +14,6 @@ using zalreTro.CommonData.User;
 using zalreTro.CommonData.Utils;
 using zalreTro.eBay.Utils;
 using eBay.Service.Core.Soap;
-using zalreTro.CommonData.Messages;
 
 
 namespace zalreTro.eBay.Converters
@@ -309,7 +307,7 @@ namespace zalreTro.eBay.Converters
                         option.ShippingAdditionCost.GetAmountFromEBay(serviceOptionsType.ShippingServiceAdditionalCost);
                     item.SummaryShippingDetails +=
                         String.Format("{0}, Cost: {1}, AdditionalCost: {2}, FreeShipping={3} <br>",
-                                      serviceOptionsType.ShippingService);
+                                      serviceOptionsType.ShippingService, option.ShippingCost, option.ShippingAdditionCost, serviceOptionsType.FreeShipping);
                     item.IsFreeShipping = serviceOptionsType.FreeShipping;
                     option.ShippingType = (ShippingType)Enum.Parse(typeof(ShippingType), eBayItem.ShippingDetails.ShippingType.ToString());
                     option.ShippingProviderPriority = serviceOptionsType.ShippingServicePriority;
@@ -330,7 +328,7 @@ namespace zalreTro.eBay.Converters
                         option.ShippingAdditionCost.GetAmountFromEBay(intType.ShippingServiceAdditionalCost);
 
                     item.SummaryShippingDetails +=
-                        String.Format("{0}, Cost: {1}, AdditionalCost: {2}<br>", intType.ShippingService);
+                        String.Format("{0}, Cost: {1}, AdditionalCost: {2}<br>", intType.ShippingService, option.ShippingCost, option.ShippingAdditionCost);
 
                     option.ShipToLocation.AddRange(intType.ShipToLocation.ToArray());
                     option.ShippingType = (ShippingType)Enum.Parse(typeof(ShippingType), eBayItem.ShippingDetails.ShippingType.ToString());
@@ -370,7 +368,7 @@ namespace zalreTro.eBay.Converters
 
         #endregion
 
-        public static PaidStatus GetPaidStatus(PaidStatusCodeType status)
+        public static PaidStatus GetPaidStatus(this PaidStatusCodeType status)
         {
             switch (status)
             {
@@ -455,7 +453,7 @@ namespace zalreTro.eBay.Converters
 
         #region Convert Amount <-> AmountType
 
-        public static Amount GetAmountFromEBay(AmountType eBayAmount)
+        public static Amount GetAmountFromEBay(this AmountType eBayAmount)
         {
             Amount amount = null;
             if (eBayAmount != null)
@@ -532,7 +530,7 @@ namespace zalreTro.eBay.Converters
 
         #region Convert FeedbackDetailType <-> FeedBackItem
 
-        public static FeedBackItem GetFeedbackDetailsFromEbay(this FeedbackDetailType ebayFeedbackDetail, FeedBackItem feedbackItem)
+        public static FeedBackItem GetFeedbackDetailsFromEbay(this FeedBackItem feedbackItem, FeedbackDetailType ebayFeedbackDetail)
         {
             FeedbackType returnFeedBackType = (FeedbackType)Enum.Parse(typeof(FeedbackType), ebayFeedbackDetail.CommentType.ToString());
             TradingRole returnTradingRole = (TradingRole)Enum.Parse(typeof(TradingRole), ebayFeedbackDetail.Role.ToString());

@@ -1,18 +1,10 @@
 using System;
 using System.Collections.Generic;
 using zalreTro.CommonData.Common;
-using zalreTro.CommonData.Core;
 using zalreTro.CommonData;
 using zalreTro.CommonData.Sell;
 using zalreTro.CommonData.Shipping;
-using zalreTro.BLL.Business;
-using zalreTro.BLL.Administration;
-using zalreTro.BLL.Finance;
-using zalreTro.BLL.PowerShopReports;
-using zalreTro.DAL;
 using zalreTro.BLL;
-using zalreTro.Model;
-using Reference = zalreTro.CommonData.Reference;
 using eBay.Service.Util;
 using eBay.Service.Call;
 using ItemType = eBay.Service.Core.Soap.ItemType;

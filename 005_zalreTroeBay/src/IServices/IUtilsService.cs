@@ -1,16 +1,11 @@
 using System.Collections.Generic;
 using zalreTro.CommonData.Common;
-using zalreTro.BLL.Global;
-using zalreTro.BLL.Finance;
 using zalreTro.BLL;
-using zalreTro.DAL;
 using zalreTro.CommonData;
-using zalreTro.Model;
 using zalreTro.CommonData.Shipping;
 using eBay.Service.Util;
 using eBay.Service.Call;
 using eBay.Service.Core.Soap;
-using Reference = zalreTro.CommonData.Reference;
 using ItemType = eBay.Service.Core.Soap.ItemType;
 using UnitType = eBay.Service.Core.Soap.UnitType;
 using CountryCodeType = eBay.Service.Core.Soap.CountryCodeType;

@@ -452,7 +452,7 @@ namespace zalreTro.eBay.Services
             {
                 result.BidCount = sellerStatus.BidCount;
                 if (sellerStatus.BidIncrement != null)
-                    result.BidIncrement.GetAmountFromEBay(sellerStatus.BidIncrement);
+                    result.BidIncrement = sellerStatus.BidIncrement.GetAmountFromEBay();
                 if (sellerStatus.CurrentPrice != null)
                     result.CurrentPrice = sellerStatus.CurrentPrice.GetAmountFromEBay();
                 if (sellerStatus.MinimumToBid != null)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using zalreTro.CommonData;
 using zalreTro.CommonData.Common;
-using zalreTro.CommonData.Edit;
 using zalreTro.CommonData.Sell;
 using zalreTro.CommonData.Utils;
 using zalreTro.eBay.Auth;
@@ -442,7 +441,7 @@ namespace zalreTro.eBay.Services
             var endItemCall = new EndItemCall(apiContextByToken);
             try
             {
-                endItemCall.EndItem(itemId, reason);
+                endItemCall.EndItem(itemId, (global::eBay.Service.Core.Soap.EndReasonCodeType)reason);
             }
             catch (Exception ex)
             {

@@ -14,7 +14,6 @@ using zalreTro.eBay.IServices;
 using zalreTro.eBay.Converters;
 using zalreTro.CommonData.Utils;
 using zalreTro.BLL.Application;
-using zalreTro.BLL.Users;
 
 namespace zalreTro.eBay.Services
 {

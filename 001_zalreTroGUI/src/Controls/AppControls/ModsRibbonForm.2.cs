@@ -201,9 +201,9 @@ namespace zalreTro.GUI.Controls.AppControls {
             this.printControl.PrintingSystem = this.CurrentModule.PrintPreview();
             if (this.printControl.PrintingSystem != null) {
                 this.ShowPrintingControls(true, this.ribbon.SelectedPage);
+                this.printControl.PrintingSystem.ExecCommand(PrintingSystemCommand.ZoomToPageWidth, new object[] { 1 });
             }
             this.ShowLangBtnState();
-            this.printControl.PrintingSystem.ExecCommand(PrintingSystemCommand.ZoomToPageWidth, new object[] { 1 });
         }
 
         private void PopulateMRUList(MRUList ml) {
@@ -372,7 +372,7 @@ namespace zalreTro.GUI.Controls.AppControls {
                 module.ApplicationMenuItems.ForEach(item => this.appMenuMain.ItemLinks.Insert(this.appMenuMain.ItemLinks.Count - 2, item));
                 // The first module item starts a new group, which sets it apart from the fixed
                 // entries above it.
-                BarItemLink itemLink = this.GetItemLink(this.appMenuMain.ItemLinks, module.ApplicationMenuItems[0].Name);
+                BarItemLink itemLink = GetItemLink(this.appMenuMain.ItemLinks, module.ApplicationMenuItems[0].Name);
                 itemLink.BeginGroup = true;
             }
             // Same cleanup as the application menu. Only links tagged NO_MODULE_MENU_BUTTON
@@ -524,6 +524,148 @@ namespace zalreTro.GUI.Controls.AppControls {
                 int x = Control.MousePosition.X - this.notifyMenu.MenuBarWidth;
                 Point popupPosition = new Point(x, Control.MousePosition.Y);
                 this.notifyMenu.ShowPopup(this.workspace.barManager, popupPosition);
+            }
+        }
+
+        private void SetNotifyMenu() {
+            // The workspace's bar manager also serves the tray menu (see notifyIcon_MouseDown).
+            this.notifyMenuShowWindow = new BarButtonItem(this.workspace.barManager, Locale.SuiteForm_NotifyIconMenu_ShowWindow);
+            this.notifyMenuShowWindow.ItemClick += (s, e) => this.ShowMainForm();
+            this.notifyMenuExit = new BarButtonItem(this.workspace.barManager, Locale.SuiteForm_NotifyIconMenu_Exit);
+            this.notifyMenuExit.ItemClick += new ItemClickEventHandler(this.bbiExit_ItemClick);
+            this.notifyMenu = new PopupMenu();
+            this.notifyMenu.Manager = this.workspace.barManager;
+            this.notifyMenu.ItemLinks.Add(this.notifyMenuShowWindow);
+            this.notifyMenu.ItemLinks.Add(this.notifyMenuExit);
+        }
+
+        private void notifyIcon_MouseDoubleClick(object sender, MouseEventArgs e) {
+            this.ShowMainForm();
+        }
+
+        private void ShowInformationAboutTray() {
+            this.notifyIcon.Visible = true;
+            this.notifyIcon.ShowBalloonTip(3000, AboutForm.AssemblyProduct, Locale.SuiteForm_CloseToSystemTrayMessage, ToolTipIcon.Info);
+        }
+
+        private void HideMainForm() {
+            // The window state is kept so that ShowMainForm restores it.
+            this.savedState = this.WindowState;
+            this.Hide();
+            this.notifyIcon.Visible = true;
+        }
+
+        private void ShowMainForm() {
+            this.Show();
+            this.WindowState = this.savedState;
+            this.Activate();
+            this.notifyIcon.Visible = false;
+        }
+
+        private void bbiAddAccount_ItemClick(object sender, ItemClickEventArgs e) {
+            this.OpenSettings(true);
+        }
+
+        private void module_AccountNeeded(object sender, EventArgs e) {
+            this.OpenSettings(true);
+        }
+
+        private void bbiFeedback_ItemClick(object sender, ItemClickEventArgs e) {
+            // Re-reads the current account's feedback from eBay.
+            MetaAccount account = this.bbiAccount.Tag as MetaAccount;
+            if (account != null) {
+                MetaAccount details = account.EbayAccount.ToMetaAccount();
+                account.Feedback = details.Feedback;
+                account.FeedbackPositive = details.FeedbackPositive;
+                this.UpdateFeedbackDetailsButton(account.Feedback, account.FeedbackPositive);
+            }
+        }
+
+        private void bbiUpdate_ItemClick(object sender, ItemClickEventArgs e) {
+            this.CheckForUpdates(true);
+        }
+
+        private void barBtnContact_ItemClick(object sender, ItemClickEventArgs e) {
+            string url = zalreTro.CommonData.Utils.Configuration.AppConfig.SiteUrl;
+            if (!string.IsNullOrEmpty(url)) {
+                System.Diagnostics.Process.Start(url);
+            }
+        }
+
+        /// <summary>
+        /// Reads the newest version number from the update file (AppConfig.UpdateFileUrl) and offers the
+        /// download when it is newer than this program. showMessage also reports "no new version" and errors.
+        /// </summary>
+        private void CheckForUpdates(bool showMessage) {
+            string url = zalreTro.CommonData.Utils.Configuration.AppConfig.UpdateFileUrl;
+            if (string.IsNullOrEmpty(url)) {
+                return;
+            }
+            try {
+                Version latest;
+                using (System.Net.WebClient client = new System.Net.WebClient()) {
+                    latest = new Version(client.DownloadString(url).Trim());
+                }
+                if (latest > new Version(AboutForm.AssemblyVersion)) {
+                    if (Dialogs.ShowConfirmation(this, string.Format(Locale.SuiteRibbonForm_NewVersionAvailable, latest))) {
+                        System.Diagnostics.Process.Start(zalreTro.CommonData.Utils.Configuration.AppConfig.SiteUrl);
+                    }
+                } else if (showMessage) {
+                    Dialogs.ShowInformation(this, Locale.SuiteRibbonForm_NewVersionNotAvailable);
+                }
+            } catch (Exception ex) {
+                if (showMessage) {
+                    Dialogs.ShowError(this, ex.Message);
+                } else {
+                    zalreTro.CommonData.Utils.ExceptionHandler.Log(ex);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Checks for updates every <paramref name="interval"/> hours.
+        /// </summary>
+        private void StartPeriodicallyChecking(int interval) {
+            _timer = new System.Timers.Timer(TimeSpan.FromHours(interval).TotalMilliseconds);
+            _timer.SynchronizingObject = this;
+            _timer.Elapsed += (s, e) => this.CheckForUpdates(false);
+            _timer.Start();
+        }
+
+        private void ShowWelcomeDialog() {
+            using (WelcomeForm form = new WelcomeForm()) {
+                form.ShowDialog(this);
+                if (form.FinishClicked) {
+                    this.SwitchSiteItem(form, form.DefaultSelectedSite.Name);
+                    LocalUserSettings.Default.ConvertCurrency = form.ConvertCurrency.ToString();
+                    AppContext.ConvertCurrency = (CurrencyCode)Enum.Parse(typeof(CurrencyCode), LocalUserSettings.Default.ConvertCurrency);
+                    if (form.OpenSettings) {
+                        this.OpenSettings(true);
+                    }
+                }
+            }
+        }
+
+        private void InitPreviewLocalizer() {
+            this.localizer = new MyPreviewLocalizer();
+            DevExpress.XtraPrinting.Localization.PreviewLocalizer.Active = this.localizer;
+        }
+
+        private void LocalizePrintToolBar() {
+            this.rpPrintPreview.Text = this.localizer.GetLocalizedString(DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonPreview_PageText);
+            this.ppRpgDocument.Text = this.localizer.GetLocalizedString(DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonPreview_PageGroup_Document);
+            this.ppRpgPrint.Text = this.localizer.GetLocalizedString(DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonPreview_PageGroup_Print);
+            this.ppRpgPageSetup.Text = this.localizer.GetLocalizedString(DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonPreview_PageGroup_PageSetup);
+            this.ppRpgNavigation.Text = this.localizer.GetLocalizedString(DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonPreview_PageGroup_Navigation);
+            this.ppRpgZoom.Text = this.localizer.GetLocalizedString(DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonPreview_PageGroup_Zoom);
+            this.ppRpgExport.Text = this.localizer.GetLocalizedString(DevExpress.XtraPrinting.Localization.PreviewStringId.RibbonPreview_PageGroup_Export);
+        }
+
+        private void SaveUserScopeSettings() {
+            try {
+                LocalUserSettings.Default.Save();
+            } catch (Exception ex) {
+                Dialogs.ShowError(this, ex.Message);
             }
         }
     }

@@ -212,11 +212,6 @@ namespace zalreTro.GUI.Controls.AppControls
         private DevExpress.XtraBars.BarStaticItem bsiConvertCurrencyText;
 
         /// <summary>
-        /// Gets or sets all MetaAccounts
-        /// </summary>
-        public List<MetaAccount> Accounts { get; set; }
-
-        /// <summary>
         /// Gets or sets the current module.
         /// </summary>
         /// <value>The current module.</value>

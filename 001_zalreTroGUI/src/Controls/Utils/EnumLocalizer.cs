@@ -310,19 +310,19 @@ namespace zalreTro.GUI.Controls.Utils
         {
             switch (value)
             {
-                case ItemsNotPaidRemindersTime.AfterSale_1_Day:
+                case ItemsNotPaidRemindersTime.After_1_Day:
                     return Localization.Locale.ItemsNotPaidRemindersTimeAfter_1_Day;
-                case ItemsNotPaidRemindersTime.AfterSale_2_Days:
+                case ItemsNotPaidRemindersTime.After_2_Days:
                     return Localization.Locale.ItemsNotPaidRemindersTimeAfter_2_Days;
-                case ItemsNotPaidRemindersTime.AfterSale_3_Days:
+                case ItemsNotPaidRemindersTime.After_3_Days:
                     return Localization.Locale.ItemsNotPaidRemindersTimeAfter_3_Days;
-                case ItemsNotPaidRemindersTime.AfterSale_4_Days:
+                case ItemsNotPaidRemindersTime.After_4_Days:
                     return Localization.Locale.ItemsNotPaidRemindersTimeAfter_4_Days;
-                case ItemsNotPaidRemindersTime.AfterSale_5_Days:
+                case ItemsNotPaidRemindersTime.After_5_Days:
                     return Localization.Locale.ItemsNotPaidRemindersTimeAfter_5_Days;
-                case ItemsNotPaidRemindersTime.AfterSale_6_Days:
+                case ItemsNotPaidRemindersTime.After_6_Days:
                     return Localization.Locale.ItemsNotPaidRemindersTimeAfter_6_Days;
-                case ItemsNotPaidRemindersTime.AfterSale_1_Week:
+                case ItemsNotPaidRemindersTime.After_1_Week:
                     return Localization.Locale.ItemsNotPaidRemindersTimeAfter_1_Week;
             }
             return value.GetType().ToString();
@@ -332,11 +332,11 @@ namespace zalreTro.GUI.Controls.Utils
         {
             switch (value)
             {
-                case ItemsNotReceivedRemindersTime.AfterSale_30_Days:
+                case ItemsNotReceivedRemindersTime.After_30_Days:
                     return Localization.Locale.ItemsNotReceivedRemindersTimeAfter_30_Days;
-                case ItemsNotReceivedRemindersTime.AfterSale_35_Days:
+                case ItemsNotReceivedRemindersTime.After_35_Days:
                     return Localization.Locale.ItemsNotReceivedRemindersTimeAfter_35_Days;
-                case ItemsNotReceivedRemindersTime.AfterSale_40_Days:
+                case ItemsNotReceivedRemindersTime.After_40_Days:
                     return Localization.Locale.ItemsNotReceivedRemindersTimeAfter_40_Days;
 
             }

@@ -8,7 +8,7 @@ using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
-namespace CommonData.Configuration
+namespace zalreTro.CommonData.Licensing
 {
     [DesignTimeVisible(false)]
     internal partial class AssemblyLicenseProvider : LicenseProvider

@@ -20,7 +20,7 @@ namespace zalreTro.CommonData.Utils.WCF
             this.serviceName = serviceName;
         }
 
-        public object BeforeSendRequest(ref Message request, System.ServiceModel.IClientChannel channel)
+        public object BeforeSendRequest(ref System.ServiceModel.Channels.Message request, System.ServiceModel.IClientChannel channel)
         {
             try
             {
@@ -33,7 +33,7 @@ namespace zalreTro.CommonData.Utils.WCF
             return request;
         }
 
-        public void AfterReceiveReply(ref Message reply, object correlationState)
+        public void AfterReceiveReply(ref System.ServiceModel.Channels.Message reply, object correlationState)
         {
             try
             {

@@ -6,7 +6,6 @@ using System.ServiceModel;
 using System.ServiceModel.Description;
 using System.ServiceModel.Security;
 using zalreTro.CommonData.Utils.Configuration;
-using zalreTro.CommonData.Utils.Logging;
 using System.IdentityModel.Selectors;
 
 namespace zalreTro.CommonData.Utils.WCF

@@ -14,6 +14,7 @@ using zalreTro.Setup.Localization;
 using zalreTro.Setup.Utils;
 using zalreTro.Setup.Utils.WCF;
 using Encryption;
+using LicenseManager = System.ComponentModel.LicenseManager;
 
 namespace App.Launcher
 {
@@ -67,7 +68,7 @@ namespace App.Launcher
 
             #region Проверка на наличие запущеннего процесса сетапа
 
-            if (MainForm.SyneTecIsRunning())
+            if (MainForm.BayBuyIsRunning())
                 return;
 
             #endregion

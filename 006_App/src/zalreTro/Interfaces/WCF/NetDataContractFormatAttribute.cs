@@ -1,4 +1,3 @@
-using galbetix.CommonData;
 using zalreTro.Interfaces.WCF;
 using App.Security;
 using System;
