@@ -56,6 +56,8 @@ namespace zalreTro.CommonData.Buy
         [EnumMember()]
         Seller = 0x3,
         [EnumMember()]
-        Date = 0x4
+        Date = 0x4,
+        [EnumMember()]
+        ItemId = 0x5
     }
 }

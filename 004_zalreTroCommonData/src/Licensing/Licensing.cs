@@ -94,7 +94,9 @@ namespace zalreTro.CommonData.Licensing
         [EnumMember()]
         Normal = 0,
         [EnumMember()]
-        Reset
+        Reset,
+        [EnumMember()]
+        None
     }
     /// <summary>
     /// Trial is 0, so an unset type reads as Trial.
@@ -107,6 +109,8 @@ namespace zalreTro.CommonData.Licensing
         [EnumMember()]
         Free,
         [EnumMember()]
-        Premium
+        Premium,
+        [EnumMember()]
+        None
     }
 }

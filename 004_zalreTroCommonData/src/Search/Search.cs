@@ -8,7 +8,8 @@ namespace zalreTro.CommonData.Search
         EndTimeSoonest = 0x3,
         PricePlusShippingHighest = 0x4,
         PricePlusShippingLowest = 0x5,
-        StartTimeNewest = 0x6
+        StartTimeNewest = 0x6,
+        None = 0x7
     }
 
     /// <summary>

@@ -89,6 +89,8 @@ namespace zalreTro.CommonData.Settings
         [EnumMember()]
         After_24_Hour = 6,
         [EnumMember()]
-        Never = 7
+        Never = 7,
+        [EnumMember()]
+        After_3_Days = 8
     }
 }

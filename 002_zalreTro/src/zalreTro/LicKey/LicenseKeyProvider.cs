@@ -18,3 +18,14 @@ namespace zalreTro.LicKey
         }
     }
 }
+
+namespace zalreTro.LicKey
+{
+    /// <summary>Per-instance hook the licensed BLL entities call; the check itself runs in their static constructors.</summary>
+    internal static class LicenseRuntime
+    {
+        internal static void Initialize()
+        {
+        }
+    }
+}

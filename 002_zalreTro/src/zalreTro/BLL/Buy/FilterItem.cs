@@ -65,13 +65,13 @@ namespace zalreTro.BLL.Buy
             {
                 switch (ItemValue)
                 {
-                    case FilterItemValue.ITEMID:
+                    case FilterItemValue.ItemId:
                         {
                             return typeof(long);
                         }
 
-                    case FilterItemValue.ITEMPRICE:
-                    case FilterItemValue.SHIPPINGPRICE:
+                    case FilterItemValue.FinalPrice:
+                    case FilterItemValue.ShippingCosts:
                         {
                             return typeof(decimal);
                         }

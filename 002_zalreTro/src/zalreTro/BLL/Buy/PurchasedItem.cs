@@ -27,8 +27,8 @@ namespace zalreTro.BLL.Buy
             ShippingCost = new zalreTro.CommonData.Common.Amount(zalreTro.CommonData.CurrencyCode.USD.ToString(), 0);
             TransactionPrice = new zalreTro.CommonData.Common.Amount(zalreTro.CommonData.CurrencyCode.USD.ToString(), 0);
             SaleDate = new DateTime(2000, 1, 1);
-            PaidStatus = zalreTro.CommonData.PaidStatus.Unpaid;
-            ShippingStatus = zalreTro.CommonData.ShippingStatus.Unshipped;
+            PaidStatus = zalreTro.CommonData.PaidStatus.NotPaid;
+            ShippingStatus = zalreTro.CommonData.ShippingStatus.NotShipped;
         }
 
         private int accountId;  

@@ -263,7 +263,7 @@ namespace zalreTro.BLL.Buy
             SortOrder = SearchSortOrder.None;
             SellerUserName = string.Empty;
             HideDuplicateItems = true;
-            SearchMetadataType = SearchMetadataType.Normal;
+            SearchMetadataType = SearchMetadataType.Regular;
         }
         #endregion
     }

@@ -28,8 +28,8 @@ namespace zalreTro.BLL.Settings
             IsSearchResultLimited = true;
             SendCopyOfMessageToEmail = true;
             DisplayToPublic = false;
-            RefreshWatchedItemsPeriod = RefreshWatchItemsTime.h_1;
-            RemoveFinishedItemsPeriod = RemoveFinishedItemsTime.d_3;
+            RefreshWatchedItemsPeriod = RefreshWatchItemsTime.Every_1_Hour;
+            RemoveFinishedItemsPeriod = RemoveFinishedItemsTime.After_3_Days;
             DefaultAccount = "";
         }
  
