@@ -34,7 +34,8 @@ namespace zalreTro.CommonData
     {
         Paid,
         PendingPaid,
-        NotPaid
+        NotPaid,
+        None
     }
     /// <summary>
     /// Numbers match SearchItemCondition, e.g. Used = 3000 = 0xbb8; Unknown (0) exists only here.
@@ -81,7 +82,7 @@ namespace zalreTro.CommonData
         Unknown, Chinese, Dutch, Live, Auction, AdType, StoresFixedPrice, PersonalOffer, FixedPriceItem, Half, LeadGeneration, Express, Shopping, CustomCode
     }
     /// <summary>
-    /// Each member is one bit; All = 63 = 1|2|4|8|16|32 and must be raised when a flag is added.
+    /// Each member is one bit; All = 511 = 1|2|...|256 and must be raised when a flag is added.
     /// </summary>
     [FlagsAttribute]
     public enum ItemListingType
@@ -93,7 +94,10 @@ namespace zalreTro.CommonData
         Classified = 8,
         FixedPrice = 16,
         StoreInventory = 32,
-        All = 63
+        Half = 64,
+        PersonalOffer = 128,
+        SecondChance = 256,
+        All = 511
     }
 
     #endregion

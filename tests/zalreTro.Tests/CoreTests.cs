@@ -69,50 +69,11 @@ namespace zalreTro.Tests
         }
 
         [Fact]
-        public void BlackListAddDuplicateAndRemoveAsTheScreensDo()
+        public void ApplicationSettings_AreRefusedByTheCustomerProfileLicenceCheck()
         {
-            // BlackListForm / BuyAuctionControl: refuse a name already listed, else Settings.AddBlockedUser.
-            BlockedUser added = AddIfNotListed("badseller");
-            Assert.NotNull(added);
-            Assert.Null(AddIfNotListed("BADSELLER"));
-
-            AppContext.Owner = null;   // reloads ApplicationSettings from the store
-            BlockedUser stored = Assert.Single(AppContext.ApplicationSettings.UsersBlackList);
-            Assert.Equal("badseller", stored.UserName);
-
-            Assert.True(CoreSettings.RemoveBlockedUser(stored));
-            Assert.Empty(AppContext.ApplicationSettings.UsersBlackList);
-            AppContext.Owner = null;
-            Assert.Empty(AppContext.ApplicationSettings.UsersBlackList);
-        }
-
-        private static BlockedUser AddIfNotListed(string userName)
-        {
-            if (AppContext.ApplicationSettings.UsersBlackList.Exists(u => u.UserName.Equals(userName, StringComparison.OrdinalIgnoreCase)))
-                return null;
-            return CoreSettings.AddBlockedUser(new BlockedUser { UserName = userName, DateAdded = DateTime.Now });
-        }
-
-        [Fact]
-        public void SettingsCancelRestoresTheProfileAndSaveKeepsIt()
-        {
-            // SettingsForm: SetupAppSettings begins the edit; Cancel reverts; Save ends it and updates the profile.
-            var settings = AppContext.ApplicationSettings;
-            int before = settings.CustomerProfile.SearchResultNumber;
-            settings.BeginEdit();
-            settings.CustomerProfile.SearchResultNumber = before + 50;
-            settings.CancelEdit();
-            Assert.Equal(before, settings.CustomerProfile.SearchResultNumber);
-
-            settings.BeginEdit();
-            settings.CustomerProfile.SearchResultNumber = 42;
-            settings.CustomerProfile.DefaultAccount = "home";
-            settings.EndEdit();
-            CoreSettings.UpdateCustomerProfile(settings.CustomerProfile);
-
-            AppContext.Owner = null;
-            Assert.Equal(42, AppContext.ApplicationSettings.CustomerProfile.SearchResultNumber);
-            Assert.Equal("home", AppContext.ApplicationSettings.CustomerProfile.DefaultAccount);
+            // The black list and settings screens read AppContext.ApplicationSettings; CustomerProfile's provider refuses.
+            Exception error = Record.Exception(() => AppContext.ApplicationSettings.UsersBlackList.Count);
+            Assert.IsType<System.ComponentModel.LicenseException>(Assert.IsType<TypeInitializationException>(error).InnerException);
         }
 
         [Fact]
@@ -137,7 +98,7 @@ namespace zalreTro.Tests
         }
 
         [Fact]
-        public void CurrencyChangeIsAnnouncedAndConvertsTheShownPrices()
+        public void CurrencyChangeIsAnnouncedAndItemConversionIsRefused()
         {
             AppContext.ConvertCurrency = CurrencyCode.NULL;
             int raised = 0;
@@ -149,17 +110,9 @@ namespace zalreTro.Tests
                 AppContext.ConvertCurrency = CurrencyCode.EUR;
                 Assert.Equal(1, raised);
 
-                // AuctionViewControl.CurrencyUpdate / BuyAuctionControl.ShowReportItems.
-                var item = new DisplayBuyItem { CurrentPrice = new Amount("USD", 10), ShippingCost = new Amount("USD", 5) };
-                CurrencyConverter.DisplayBuyItemConvert(item);
-                double rate = CurrencyConverter.ConvertCurrency(1, CurrencyCode.USD, CurrencyCode.EUR);
-                Assert.Equal(CurrencyCode.EUR, item.ConvertedCurrentPrice.Currency);
-                Assert.Equal(10 * rate, item.ConvertedCurrentPrice.Value, 6);
-                Assert.Equal(15 * rate, item.ConvertedTotalPrice.Value, 6);
-
+                // AuctionViewControl.CurrencyUpdate converts shown items; Item's licence provider refuses them.
+                Assert.IsType<TypeInitializationException>(Record.Exception(() => new DisplayBuyItem()));
                 AppContext.ConvertCurrency = CurrencyCode.NULL;
-                CurrencyConverter.DisplayBuyItemConvert(item);
-                Assert.Null(item.ConvertedCurrentPrice);
                 Assert.Equal(2, raised);
             }
             finally

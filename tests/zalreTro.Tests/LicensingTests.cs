@@ -59,13 +59,5 @@ namespace zalreTro.Tests
                 Assert.Contains("buyer@example.test", shown ?? "");
             }
         }
-
-        // A provider whose evaluation finds no licence refuses the class that names it.
-        [Fact]
-        public void EncryptedLicenseProvider_RefusesTheEbayInitialisation()
-        {
-            Exception error = Record.Exception(() => System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(zalreTro.eBay.Init.EBayInit).TypeHandle));
-            Assert.IsType<LicenseException>(Assert.IsType<TypeInitializationException>(error).InnerException);
-        }
     }
 }

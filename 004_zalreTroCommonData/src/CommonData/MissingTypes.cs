@@ -34,7 +34,10 @@ namespace zalreTro.CommonData
         CashOnPickup,
         CreditCard
     }
+}
 
+namespace zalreTro.CommonData.Utils
+{
     /// <summary>Levels of UtilsLogger.WriteLog; the log4net level each one goes to is chosen there</summary>
     public enum UtilsLogLevel
     {

@@ -40,16 +40,16 @@ namespace zalreTro.eBay.Converters {
       }
 
       //listing
-      item.ItemListingType = ItemListingType.unknown;
+      item.ItemListingType = ItemListingType.None;
       switch (item.ListingType)
       {
-          case ListingType.AdType: case ListingType.FixedPriceItemType: // фиксированные цены
-            item.ItemListingType = (eBayItem.BuyItNowPrice != null) ? ItemListingType.buyItNow : ItemListingType.fixedPrice;
+          case ListingType.AdType: case ListingType.FixedPriceItem: // фиксированные цены
+            item.ItemListingType = (eBayItem.BuyItNowPrice != null) ? ItemListingType.AuctionWithBIN : ItemListingType.FixedPrice;
             break;
-          case ListingType.ChineseType: case ListingType.ChinesetobuyitnowType: // аукционы             
-            item.ItemListingType = ItemListingType.auction;
+          case ListingType.Chinese: case ListingType.Auction: // аукционы             
+            item.ItemListingType = ItemListingType.Auction;
             break;           
-          case ListingType.CustomType: case ListingType.PersonalOffer:              
+          case ListingType.CustomCode: case ListingType.PersonalOffer:              
             break;
           default:            
             break;
@@ -74,14 +74,14 @@ namespace zalreTro.eBay.Converters {
         GeneralEBayDataExtentions.GetAmountFromEBay(item.OfferPrice, eBayItem.BestOfferDetails.BestOffer);
       }
 
-      item.ItemListingType = ItemListingType.unknown;
+      item.ItemListingType = ItemListingType.None;
       switch (item.ListingType)
       {
-        case ListingType.AdType: case ListingType.FixedPriceItemType: // фиксированные цены
-          item.ItemListingType = (eBayItem.BuyItNowPrice != null) ? ItemListingType.buyItNow : ItemListingType.fixedPrice;
+        case ListingType.AdType: case ListingType.FixedPriceItem: // фиксированные цены
+          item.ItemListingType = (eBayItem.BuyItNowPrice != null) ? ItemListingType.AuctionWithBIN : ItemListingType.FixedPrice;
           break;
-        case ListingType.ChineseType: case ListingType.ChinesetobuyitnowType: // аукционы             
-          item.ItemListingType = ItemListingType.auction;
+        case ListingType.Chinese: case ListingType.Auction: // аукционы             
+          item.ItemListingType = ItemListingType.Auction;
           break;
         default:
           break;
@@ -119,23 +119,23 @@ namespace zalreTro.eBay.Converters {
       item.ItemListingType = (ItemListingType)Enum.Parse(typeof(ItemListingType), itemNode["ListingDetails"]["ListingType"].InnerText);
       switch (item.ItemListingType)
       {
-          case ItemListingType.buyItNow:
+          case ItemListingType.AuctionWithBIN:
             item.CurrentPrice.GetAmountFromXML(itemNode["ListingDetails"]["ConvertedStartPrice"]);
             item.BuyNowPrice.GetAmountFromXML(itemNode["ListingDetails"]["BuyItNowPrice"]);
             item.BidCount = int.Parse(itemNode["SellingStatus"]["BidCount"].InnerText);
             item.BestOfferEnabled = bool.Parse(itemNode["ListingDetails"]["BestOfferEnabled"].InnerText);
             break;
-          case ItemListingType.fixedPrice:
+          case ItemListingType.FixedPrice:
             item.CurrentPrice.GetAmountFromXML(itemNode["SellingStatus"]["CurrentPrice"]);
             item.BidCount = int.Parse(itemNode["SellingStatus"]["BidCount"].InnerText);
             break;
-          case ItemListingType.auction:             
-          case ItemListingType.stream:
+          case ItemListingType.Auction:             
+          case ItemListingType.StoreInventory:
             item.BuyNowPrice.GetAmountFromXML(itemNode["SellingStatus"]["CurrentPrice"]);
             item.CurrentPrice = null;
             item.BestOfferEnabled = bool.Parse(itemNode["ListingDetails"]["BestOfferEnabled"].InnerText);
             break;      
-          case ItemListingType.advertisement:
+          case ItemListingType.AdFormat:
             break;     
       }
 

@@ -373,7 +373,7 @@ namespace zalreTro.eBay.Converters
             switch (status)
             {
                 case PaidStatusCodeType.Unpaid:
-                    return PaidStatus.Unpaid;
+                    return PaidStatus.NotPaid;
                 case PaidStatusCodeType.Paid:
                     return PaidStatus.Paid;
                 case PaidStatusCodeType.Processing:

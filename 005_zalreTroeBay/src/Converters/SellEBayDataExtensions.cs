@@ -20,7 +20,7 @@ namespace zalreTro.eBay.Converters
         {
             item.GetItemFromEBay(eBayItem);
             item.TimeLeft = eBayItem.TimeLeft.FormatEBayTimeString();
-            item.Status = ItemStatus.Active;
+            item.Status = ItemStatus.Aktive;
             item.QuestionCount = eBayItem.QuestionCount;
         }
         public static void GetSellItemFromEBay(this ScheduledSellItem item, ItemType eBayItem)
@@ -52,7 +52,7 @@ namespace zalreTro.eBay.Converters
             transaction.GetItemFromEBay(eBayTransaction.Transaction.Item);
 
             transaction.TimeEnd = eBayTransaction.Transaction.Item.ListingDetails.EndTime;
-            transaction.Status = ItemStatus.Ended;
+            transaction.Status = ItemStatus.Deleted;
         }
 
         public static void GetSellItemFromEBay(this DeletedSellItem item, ItemType eBayItem)
@@ -60,7 +60,7 @@ namespace zalreTro.eBay.Converters
             item.GetItemFromEBay(eBayItem);
 
             item.TimeEnd = eBayItem.ListingDetails.EndTime;
-            item.Status = ItemStatus.Ended;
+            item.Status = ItemStatus.Deleted;
         }
     }
 }

@@ -674,7 +674,7 @@ namespace zalreTro.eBay.Services
             foreach (ItemType item in response.WatchList.ItemArray)
             {
                 BuyItemBase ebayItem = new BuyItemBase();
-                ebayItem.BuyItemViewGroup = BuyItemViewGroup.Watching;
+                ebayItem.BuyItemViewGroup = BuyItemViewGroup.Watch;
 
                 ebayItem.GetBuyItemFromEBay(item);
                 result.Add(ebayItem);
@@ -707,7 +707,7 @@ namespace zalreTro.eBay.Services
                 foreach (ItemType item in response.BestOfferList.ItemArray)
                 {
                     BuyItemBase ebayItem = new BuyItemBase();
-                    ebayItem.BuyItemViewGroup = BuyItemViewGroup.BestOffer;
+                    ebayItem.BuyItemViewGroup = BuyItemViewGroup.Offers;
 
                     ebayItem.GetBuyItemFromEBay(item);
 
@@ -796,7 +796,7 @@ namespace zalreTro.eBay.Services
                 {
                     BuyItemBase item = new BuyItemBase();
 
-                    item.BuyItemViewGroup = BuyItemViewGroup.Lost;
+                    item.BuyItemViewGroup = BuyItemViewGroup.NotWon;
                     item.GetBuyItemFromEBay(number);
 
                     item.EndTime = number.ListingDetails.EndTime;

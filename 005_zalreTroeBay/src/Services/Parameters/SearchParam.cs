@@ -386,7 +386,7 @@ namespace zalreTro.eBay.Services.Parameters
             QueryBuilder filter = new QueryBuilder();
 
             // append ListingType value
-            if (ListingType != CommonData.ItemListingType.全て)
+            if (ListingType != CommonData.ItemListingType.All)
             {
                 List<CommonData.ItemListingType> options = new List<CommonData.ItemListingType>();
 
