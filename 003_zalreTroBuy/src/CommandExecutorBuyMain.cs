@@ -168,46 +168,45 @@ namespace zalreTro.Buy
                             case FilterItemValue.Done:
                                 item.ItemCondition = FilterItemCondition.WhetherEnded;
                                 break;
-                            case FilterItemValue.EndTime:
-                            case FilterItemValue.StartTime:
+                            case FilterItemValue.Date:
                                 switch (cr.Condition)
                                 {
                                     case 0:
                                         item.ItemCondition = FilterItemCondition.Disregarding;
                                         break;
                                     case 1:
-                                        item.ItemCondition = FilterItemCondition.IfBeforeThanOrLike;
+                                        item.ItemCondition = FilterItemCondition.IsBefore;
                                         break;
                                     case 2:
-                                        item.ItemCondition = FilterItemCondition.IfThenAfterOrSimilarly;
+                                        item.ItemCondition = FilterItemCondition.IsAfter;
                                         break;
                                 }
                                 break;
-                            case FilterItemValue.Price:
+                            case FilterItemValue.FinalPrice:
                                 switch (cr.Condition)
                                 {
                                     case 0:
                                         item.ItemCondition = FilterItemCondition.Disregarding;
                                         break;
                                     case 1:
-                                        item.ItemCondition = FilterItemCondition.IfLess;
+                                        item.ItemCondition = FilterItemCondition.IsLessThan;
                                         break;
                                     case 2:
-                                        item.ItemCondition = FilterItemCondition.IfMore;
+                                        item.ItemCondition = FilterItemCondition.IsHigherThan;
                                         break;
                                 }
                                 break;
-                            case FilterItemValue.Title:
+                            case FilterItemValue.Text:
                                 switch (cr.Condition)
                                 {
                                     case 0:
                                         item.ItemCondition = FilterItemCondition.Disregarding;
                                         break;
                                     case 1:
-                                        item.ItemCondition = FilterItemCondition.Similar;
+                                        item.ItemCondition = FilterItemCondition.Contains;
                                         break;
                                     case 2:
-                                        item.ItemCondition = FilterItemCondition.NotSimilar;
+                                        item.ItemCondition = FilterItemCondition.IsNot;
                                         break;
                                 }
                                 break;
@@ -231,49 +230,48 @@ namespace zalreTro.Buy
                     case FilterItemValue.Done:
                         filterCriteria.Condition = 0;
                         break;
-                    case FilterItemValue.EndTime:
-                    case FilterItemValue.StartTime:
+                    case FilterItemValue.Date:
                         switch (item.ItemCondition)
                         {
                             case FilterItemCondition.Disregarding:
                                 filterCriteria.Condition = 0;
                                 break;
-                            case FilterItemCondition.IfBeforeThanOrLike:
+                            case FilterItemCondition.IsBefore:
                                 filterCriteria.Condition = 1;
                                 break;
-                            case FilterItemCondition.IfThenAfterOrSimilarly:
+                            case FilterItemCondition.IsAfter:
                                 filterCriteria.Condition = 2;
                                 break;
                             default:
                                 break;
                         }
                         break;
-                    case FilterItemValue.Price:
+                    case FilterItemValue.FinalPrice:
                         switch (item.ItemCondition)
                         {
                             case FilterItemCondition.Disregarding:
                                 filterCriteria.Condition = 0;
                                 break;
-                            case FilterItemCondition.IfLess:
+                            case FilterItemCondition.IsLessThan:
                                 filterCriteria.Condition = 1;
                                 break;
-                            case FilterItemCondition.IfMore:
+                            case FilterItemCondition.IsHigherThan:
                                 filterCriteria.Condition = 2;
                                 break;
                             default:
                                 break;
                         }
                         break;
-                    case FilterItemValue.Title:
+                    case FilterItemValue.Text:
                         switch (item.ItemCondition)
                         {
                             case FilterItemCondition.Disregarding:
                                 filterCriteria.Condition = 0;
                                 break;
-                            case FilterItemCondition.Similar:
+                            case FilterItemCondition.Contains:
                                 filterCriteria.Condition = 1;
                                 break;
-                            case FilterItemCondition.NotSimilar:
+                            case FilterItemCondition.IsNot:
                                 filterCriteria.Condition = 2;
                                 break;
                             default:

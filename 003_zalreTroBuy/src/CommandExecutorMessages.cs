@@ -62,7 +62,7 @@ namespace zalreTro.Buy
                         switch (MessagesViewMode)
                         {
                             case MessagesViewMode.All:
-                                list = DataHelperMessages.LoadMessagesFromFolder(MessageFolderType.InBox);
+                                list = DataHelperMessages.LoadMessagesFromFolder(MessageFolderType.Inbox);
                                 break;
 
                             case MessagesViewMode.Sent:
@@ -74,7 +74,7 @@ namespace zalreTro.Buy
                                 break;
 
                             case MessagesViewMode.BuyThread:
-                                list = DataHelperMessages.LoadMessagesFromFolder(MessageFolderType.InBox).FindAll(
+                                list = DataHelperMessages.LoadMessagesFromFolder(MessageFolderType.Inbox).FindAll(
                                     delegate(Message msg)
                                     {
                                         return !(String.IsNullOrEmpty(msg.ProductItemID) || !msg.ProductItemID.Equals(ItemID)); 

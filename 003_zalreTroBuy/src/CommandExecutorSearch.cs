@@ -47,7 +47,7 @@ namespace zalreTro.Buy
 
             //create new search's metadata
             SearchMetadata metadata = null;            
-            if (type == SearchMetadataType.Keywords)
+            if (type == SearchMetadataType.Regular)
             {
                 metadata = new SearchMetadata()
                 {
@@ -59,7 +59,7 @@ namespace zalreTro.Buy
                     Site = AppContext.SelectedSite.EnumValue
                 };
             }
-            if (type == SearchMetadataType.Sellers)
+            if (type == SearchMetadataType.SellerAllItems)
             {
                 metadata = new SearchMetadata()
                 {

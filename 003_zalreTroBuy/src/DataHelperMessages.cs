@@ -57,7 +57,7 @@ namespace zalreTro.Buy
         }
         public static List<MessagesFolderInfo> GetOtherFolders()
         {
-            List<MessagesFolderInfo> result = DataHelperMessages.foldersInfo.FindAll((MessagesFolderInfo d) => d.FolderType == MessageFolderType.Trash || d.FolderType == MessageFolderType.Drafts);
+            List<MessagesFolderInfo> result = DataHelperMessages.foldersInfo.FindAll((MessagesFolderInfo d) => d.FolderType == MessageFolderType.DefaultNew || d.FolderType == MessageFolderType.CreatedByUser);
             return result;
         }
     }

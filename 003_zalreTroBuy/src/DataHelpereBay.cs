@@ -39,13 +39,13 @@ namespace zalreTro.Buy
             {
                 var AllItems = GetAllLots();
                 
-                watch = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.WatchList);
-                won = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.BidWon);
-                finish = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.BidFinished);
-                active = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.BidInProcess);
-                saved = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.Saved);
-                all = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.Deleted ||
-                    d.BuyItemViewGroup == BuyItemViewGroup.PurgedFromEbay);   
+                watch = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.Watch);
+                won = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.Won);
+                finish = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.NotWon);
+                active = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.Bidding);
+                saved = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.Offers);
+                all = AllItems.FindAll(d => d.BuyItemViewGroup == BuyItemViewGroup.DeletedFromWon ||
+                    d.BuyItemViewGroup == BuyItemViewGroup.DeletedFromLost);   
 
                 filterForRepeats(watch, finish);
                 filterForRepeats(watch, saved);
@@ -79,7 +79,7 @@ namespace zalreTro.Buy
             if (Core.AppContext.CurrentAccount != null)
             {
                 List<BuyItemBase> RetColl = Core.Buy.Buying.GetAllItems(Core.AppContext.CurrentAccount);
-                RetColl.RemoveAll(d => d.BuyItemViewGroup == BuyItemViewGroup.UnDefined);
+                RetColl.RemoveAll(d => d.BuyItemViewGroup == BuyItemViewGroup.Unknown);
                 return RetColl;
             }
             else

@@ -618,7 +618,7 @@ namespace zalreTro.Buy {
 					if (vNode != null) {
 						MessageMetadata md = vNode.GetMetadata<MessageMetadata>();
 						if (md != null && md.MessagesFolder != null)
-							if (md.MessagesFolder.FolderType == MessageFolderType.Trash) {
+							if (md.MessagesFolder.FolderType == MessageFolderType.DefaultNew) {
 								UpdateNodeFocusedColumn(tln, zalreTro.Buy.Localization.Locale.MessagesView_Text_Trash);
 								break;
 							}

@@ -100,7 +100,7 @@ namespace zalreTro.Buy
                                 }
                             }
                             commandManager[ModuleCommands.AddWatch].Visible = commandManager[ModuleCommands.MarkAsRecieved].Visible = commandManager[ModuleCommands.UnMarkAsRecieved].Visible = false;
-                            commandManager[ModuleCommands.RemoveWatch].Visible = (IsWatchRoot && CurrentItem.BuyItemViewGroup == CommonData.Buy.BuyItemViewGroup.EbayWatchItems) ||
+                            commandManager[ModuleCommands.RemoveWatch].Visible = (IsWatchRoot && CurrentItem.BuyItemViewGroup == CommonData.Buy.BuyItemViewGroup.Watch) ||
                                 CurrentItem.BuyItemViewGroup == CommonData.Buy.BuyItemViewGroup.BuyAuctionsMain;
 
                             commandManager[ModuleCommands.MakePayment].Visible = false;

@@ -97,7 +97,8 @@ namespace zalreTro.CommonData
         Half = 64,
         PersonalOffer = 128,
         SecondChance = 256,
-        All = 511
+        All = 511,
+        MultiSku = 512
     }
 
     #endregion

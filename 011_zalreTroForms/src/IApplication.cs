@@ -6,7 +6,7 @@ namespace zalreTro.Forms
     /// <summary>
     /// The shell as its controllers see it.
     /// </summary>
-    public interface IApplication
+    public interface IApplication : IMainUI
     {
         List<SiteInfo> Sites { get; set; }
         List<MetaAccount> Accounts { get; set; }

@@ -207,7 +207,7 @@ namespace DevExpress.XtraPrinting.Preview
     public class ZoomTrackBarEditItem : BarEditItem
     {
         public object ContextSpecifier { get; set; }
-        public int Range { get; set; }
+        public int[] Range { get; set; }
     }
     public class PrintPreviewRibbonPage : RibbonPage
     {

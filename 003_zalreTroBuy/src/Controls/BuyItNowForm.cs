@@ -58,7 +58,7 @@ namespace zalreTro.Buy.Controls
             Bid = new Bid();
             Bid.BidderScore = AppContext.CurrentAccount.UserRating;
             Bid.TimeBid = DateTime.Now;
-            Bid.Action = BidAction.AcceptIt;
+            Bid.Action = BidAction.Purchase;
             Bid.Quantity = Convert.ToInt32(spinQty.Value);
             Bid.BidValue = buyingAmount;
             Bid.IsSchedule = false;

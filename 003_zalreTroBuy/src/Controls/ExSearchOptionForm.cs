@@ -72,7 +72,7 @@ namespace zalreTro.Buy.Controls
         {
             if (this.m_metadata.AvailableTo.HasValue)
             {
-                SetComboItem(cbLocatedIn, LocationFilter.NotFiltered);
+                SetComboItem(cbLocatedIn, LocationFilter.AvailableTo);
                 SetComboItem(cbAvailableTo, this.m_metadata.AvailableTo);
             }
             else if (this.m_metadata.LocatedIn.HasValue)
@@ -103,7 +103,7 @@ namespace zalreTro.Buy.Controls
         {
             LocationFilter? filter = (LocationFilter?)((ComboItem)cbLocatedIn.SelectedItem).Value;
             object selected = cbAvailableTo.SelectedItem;
-            this.m_metadata.AvailableTo = (selected is ComboItem) && (filter == LocationFilter.NotFiltered) ? (CountryCode?)((ComboItem)selected).Value : new CountryCode?();
+            this.m_metadata.AvailableTo = (selected is ComboItem) && (filter == LocationFilter.AvailableTo) ? (CountryCode?)((ComboItem)selected).Value : new CountryCode?();
             this.m_metadata.LocatedIn = (selected is ComboItem) && (filter == LocationFilter.LocatedIn) ? (CountryCode?)((ComboItem)selected).Value : new CountryCode?();
             SearchItemCondition[] conditions = this.GetCheckedValues<SearchItemCondition>(ccbCondition);
             this.m_metadata.Condition = conditions.Length > 0 ? conditions : null;

@@ -110,7 +110,7 @@ namespace zalreTro.Buy.Controls
                       {
                           BidderScore = AppContext.CurrentAccount.UserRating,
                           TimeBid = DateTime.Now,
-                          Action = BidAction.MakeOffer,
+                          Action = BidAction.Offer,
                           BidValue = amountOffer,
                           Message = message,
                           Quantity = 1,

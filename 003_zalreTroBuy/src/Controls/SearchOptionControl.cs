@@ -109,11 +109,11 @@ namespace zalreTro.Buy.Controls
             //Set the values according to the criteria                
             
             this.textBoxKeywords.EditValue = myMetadata.Keywords;
-            bool isFixedPrice = (myMetadata.ListingType & ItemListingType.StoresFixedPrice &
-                ItemListingType.FixedPriceItem & ItemListingType.AnyAuction) !=
-                ItemListingType.Undefined;
-            bool isFixedPrice1 = myMetadata.ListingType == ItemListingType.StoresFixedPrice;
-            bool isAnyAuctions = myMetadata.ListingType == ItemListingType.AnyAuction;
+            bool isFixedPrice = (myMetadata.ListingType & ItemListingType.StoreInventory &
+                ItemListingType.FixedPrice & ItemListingType.Auction) !=
+                ItemListingType.None;
+            bool isFixedPrice1 = myMetadata.ListingType == ItemListingType.StoreInventory;
+            bool isAnyAuctions = myMetadata.ListingType == ItemListingType.Auction;
             this.buttonFixedPrice.Checked = isFixedPrice1;
             this.buttonAllItems.Checked  = isFixedPrice;
             this.buttonAuction.Checked = isAnyAuctions;
@@ -328,19 +328,19 @@ namespace zalreTro.Buy.Controls
             string keyWords = this.textBoxKeywords.EditValue == null? "": this.textBoxKeywords.EditValue.ToString();
             bool boolKeyWords = false;
 
-            myMetadata.SearchMetadataType = SearchMetadataType.Keywords;
+            myMetadata.SearchMetadataType = SearchMetadataType.Regular;
             myMetadata.SellerUserName = "";
             if (keyWords.Equals(""))
             {
                 if (this.comboBoxSellerFilter.SelectedIndex != 0)
                 {
                     myMetadata.SellerUserName = this.comboBoxSellerFilter.SelectedItem.ToString();
-                    myMetadata.SearchMetadataType = SearchMetadataType.SellerName;
+                    myMetadata.SearchMetadataType = SearchMetadataType.SellerAllItems;
                 }
                 if (this.comboBoxFavouriteSellerFilter.SelectedIndex != 0)
                 {
                     myMetadata.SellerUserName = this.comboBoxFavouriteSellerFilter.SelectedItem.ToString();
-                    myMetadata.SearchMetadataType = SearchMetadataType.SellerName;
+                    myMetadata.SearchMetadataType = SearchMetadataType.SellerAllItems;
                 }
                 if (myMetadata.SellerUserName.Equals(""))
                 {
@@ -361,24 +361,24 @@ namespace zalreTro.Buy.Controls
                 }
             }
 
-            if (myMetadata.SearchMetadataType == SearchMetadataType.Keywords)
+            if (myMetadata.SearchMetadataType == SearchMetadataType.Regular)
             {
                 keyWords = ValidateKeywords(keyWords, ref boolKeyWords);
                 if (boolKeyWords == false) return false;
             }
 
-            ItemListingType listingOptions = ItemListingType.Undefined;
+            ItemListingType listingOptions = ItemListingType.None;
             if (this.buttonAllItems.Checked)
             {
-                listingOptions = ItemListingType.AnyFixedPrice;
+                listingOptions = ItemListingType.FixedPrice;
             }
             else if (this.buttonAuction.Checked)
             {
-                listingOptions = ItemListingType.AnyAuction;
+                listingOptions = ItemListingType.Auction;
             }
             else if (this.buttonFixedPrice.Checked)
             {
-                listingOptions = ItemListingType.StoresFixedPrice;
+                listingOptions = ItemListingType.StoreInventory;
             }
 
             Decimal minPrice = spinEditMinPrice.Value;
@@ -533,7 +533,7 @@ namespace zalreTro.Buy.Controls
                 return;
             }
             if ( (sellerName != "" ) && (string.IsNullOrEmpty(keyWords)) )
-                searchMetadataType = SearchMetadataType.SellerName;
+                searchMetadataType = SearchMetadataType.SellerAllItems;
 
             if ((keyWords != "") && (string.IsNullOrEmpty(sellerName)))
             {

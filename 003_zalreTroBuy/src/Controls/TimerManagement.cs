@@ -132,25 +132,25 @@ namespace zalreTro.Buy.Controls
             int updateRefreshTime = 0;
             switch (refreshTime)
             {
-                case RefreshWatchItemsTime.Min5:
+                case RefreshWatchItemsTime.Every_5_Minutes:
                     updateRefreshTime = 5;
                     break;
-                case RefreshWatchItemsTime.Min10:
+                case RefreshWatchItemsTime.Every_10_Minutes:
                     updateRefreshTime = 10;
                     break;
-                case RefreshWatchItemsTime.Min15:
+                case RefreshWatchItemsTime.Every_15_Minutes:
                     updateRefreshTime = 15;
                     break;
-                case RefreshWatchItemsTime.Min20:
+                case RefreshWatchItemsTime.Every_20_Minutes:
                     updateRefreshTime = 20;
                     break;
-                case RefreshWatchItemsTime.Min30:
+                case RefreshWatchItemsTime.Every_30_Minutes:
                     updateRefreshTime = 30;
                     break;
-                case RefreshWatchItemsTime.Min45:
+                case RefreshWatchItemsTime.Every_45_Minutes:
                     updateRefreshTime = 45;
                     break;
-                case RefreshWatchItemsTime.Min60:
+                case RefreshWatchItemsTime.Every_1_Hour:
                     updateRefreshTime = 60;
                     break;
             }
@@ -158,28 +158,28 @@ namespace zalreTro.Buy.Controls
             int cleanUpTime = 0;
             switch (itemsCleanupTime)
             {
-                case RemoveFinishedItemsTime.H12:
+                case RemoveFinishedItemsTime.After_12_Hour:
                     cleanUpTime = 720;
                     break;
-                case RemoveFinishedItemsTime.H1:
+                case RemoveFinishedItemsTime.After_1_Hour:
                     cleanUpTime = 60;
                     break;
-                case RemoveFinishedItemsTime.H2:
+                case RemoveFinishedItemsTime.After_2_Hour:
                     cleanUpTime = 120;
                     break;
-                case RemoveFinishedItemsTime.H24:
+                case RemoveFinishedItemsTime.After_24_Hour:
                     cleanUpTime = 1440;
                     break;
-                case RemoveFinishedItemsTime.H4:
+                case RemoveFinishedItemsTime.After_4_Hour:
                     cleanUpTime = 240;
                     break;
-                case RemoveFinishedItemsTime.H8:
+                case RemoveFinishedItemsTime.After_8_Hour:
                     cleanUpTime = 480;
                     break;
-                case RemoveFinishedItemsTime.Min30:
+                case RemoveFinishedItemsTime.After_30_Minutes:
                     cleanUpTime = 30;
                     break;
-                case RemoveFinishedItemsTime.None:
+                case RemoveFinishedItemsTime.Never:
                     cleanUpTime = 0;
                     break;
             }

@@ -63,13 +63,13 @@ namespace zalreTro.Buy.Utils
                     string sellerFilterValue = Filter.Value.ToString().ToLower();
                     switch (Filter.ItemCondition)
                     {
-                        case FilterItemCondition.IsTo:
+                        case FilterItemCondition.Is:
                             match = delegate(DisplayBuyItem i)
                             {
                                 return String.Compare(i.SellerID, sellerFilterValue, true) == 0;
                             };
                             break;
-                        case FilterItemCondition.IsNotTo:
+                        case FilterItemCondition.IsNot:
                             match = delegate(DisplayBuyItem i)
                             {
                                 return !(String.Compare(i.SellerID, sellerFilterValue, true) == 0);
@@ -83,7 +83,7 @@ namespace zalreTro.Buy.Utils
                             break;
                     }
                     break;
-                case FilterItemValue.Title:
+                case FilterItemValue.Text:
                     string titleFilterVlaue = Filter.Value.ToString().ToLower();
                     if (Filter.ItemCondition == FilterItemCondition.Contains)
                     {
@@ -93,27 +93,27 @@ namespace zalreTro.Buy.Utils
                         };
                     }
                     break;
-                case FilterItemValue.Price:
+                case FilterItemValue.FinalPrice:
                     // There's a  chance to get InvalidCastException here :).
                     // As we handle standart objects (double, DateTime) - leave it like this.
                     double amountFilterValue = (double)CultureFormat.FromInvariantString(Filter.TypeValue, Filter.Value);
                     
                     switch (Filter.ItemCondition)
                     {
-                        case FilterItemCondition.Equal:
+                        case FilterItemCondition.Is:
                             match = delegate(DisplayBuyItem i)
                             {
                                 return Math.Abs(i.EndPrice.Value - amountFilterValue) <= EPSILON;
                             };
                             break;
-                        case FilterItemCondition.AtMost:
+                        case FilterItemCondition.IsLessThan:
                             match = delegate(DisplayBuyItem i)
                             {
                                 double diff = i.EndPrice.Value - amountFilterValue;
                                 return Math.Abs(diff) > EPSILON && Math.Sign(diff) == -1;
                             };
                             break;
-                        case FilterItemCondition.AtLeast:
+                        case FilterItemCondition.IsHigherThan:
                             match = delegate(DisplayBuyItem i)
                             {
                                 double diff = i.EndPrice.Value - amountFilterValue;
@@ -122,27 +122,27 @@ namespace zalreTro.Buy.Utils
                             break;
                     }
                     break;
-                case FilterItemValue.Shipping:
+                case FilterItemValue.ShippingCosts:
                     // There's a  chance to get InvalidCastException here :).
                     // As we handle standart objects (double, DateTime) - leave it like this.
                     amountFilterValue = (double)CultureFormat.FromInvariantString(Filter.TypeValue, Filter.Value);
 
                     switch (Filter.ItemCondition)
                     {
-                        case FilterItemCondition.Equal:
+                        case FilterItemCondition.Is:
                             match = delegate(DisplayBuyItem i)
                             {
                                 return Math.Abs(i.ShippingCost.Value - amountFilterValue) <= EPSILON;
                             };
                             break;
-                        case FilterItemCondition.AtMost:
+                        case FilterItemCondition.IsLessThan:
                             match = delegate(DisplayBuyItem i)
                             {
                                 double diff = i.ShippingCost.Value - amountFilterValue;
                                 return Math.Abs(diff) > EPSILON && Math.Sign(diff) == -1;
                             };
                             break;
-                        case FilterItemCondition.AtLeast:
+                        case FilterItemCondition.IsHigherThan:
                             match = delegate(DisplayBuyItem i)
                             {
                                 double diff = i.ShippingCost.Value - amountFilterValue;
@@ -155,7 +155,7 @@ namespace zalreTro.Buy.Utils
                     DateTime dateFilterValue = (DateTime)(CultureFormat.FromInvariantString(Filter.TypeValue, Filter.Value));
                     switch (Filter.ItemCondition)
                     {
-                        case FilterItemCondition.On:
+                        case FilterItemCondition.Is:
                             DateTime date = new DateTime(dateFilterValue.Year, dateFilterValue.Month, dateFilterValue.Day);
                             match = delegate(DisplayBuyItem i)
                             {
@@ -163,7 +163,7 @@ namespace zalreTro.Buy.Utils
                                 return testedDate == date;
                             };
                             break;
-                        case FilterItemCondition.Before:
+                        case FilterItemCondition.IsBefore:
                             date = new DateTime(dateFilterValue.Year, dateFilterValue.Month, dateFilterValue.Day, 0, 0, 0);
                             match = delegate(DisplayBuyItem i)
                             {
@@ -171,7 +171,7 @@ namespace zalreTro.Buy.Utils
                                 return testedDate < date;
                             };
                             break;
-                        case FilterItemCondition.After:
+                        case FilterItemCondition.IsAfter:
                             date = new DateTime(dateFilterValue.Year, dateFilterValue.Month, dateFilterValue.Day, 23, 59, 59);
                             match = delegate(DisplayBuyItem i)
                             {

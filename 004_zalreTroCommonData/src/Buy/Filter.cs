@@ -15,7 +15,9 @@ namespace zalreTro.CommonData.Buy
         Won = 0x4,
         NotWon = 0x5,
         DeletedFromWon = 0x6,
-        DeletedFromLost = 0x7
+        DeletedFromLost = 0x7,
+        VariationGroup = 0x8,
+        BuyAuctionsMain = 0x9
     }
 
     /// <summary>
@@ -38,7 +40,11 @@ namespace zalreTro.CommonData.Buy
         [EnumMember()]
         IsBefore = 0x5,
         [EnumMember()]
-        IsAfter = 0x6
+        IsAfter = 0x6,
+        [EnumMember()]
+        Disregarding = 0x7,
+        [EnumMember()]
+        WhetherEnded = 0x8
     }
 
     /// <summary>
@@ -58,6 +64,8 @@ namespace zalreTro.CommonData.Buy
         [EnumMember()]
         Date = 0x4,
         [EnumMember()]
-        ItemId = 0x5
+        ItemId = 0x5,
+        [EnumMember()]
+        Done = 0x6
     }
 }

@@ -29,6 +29,7 @@ namespace zalreTro.CommonData.PayPal
         TWD,
         THB,
         TRY,
-        USD
+        USD,
+        INVALID
     }
 }

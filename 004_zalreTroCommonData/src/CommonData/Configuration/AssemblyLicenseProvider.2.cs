@@ -10,7 +10,7 @@ namespace zalreTro.CommonData.Licensing
         /// adapters, as the members beside it show) is not in the tree, and no licence for these classes
         /// is held: the check refuses rather than guesses.
         /// </summary>
-        public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
+        public override System.ComponentModel.License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
         {
             if (allowExceptions)
                 throw new LicenseException(type);
