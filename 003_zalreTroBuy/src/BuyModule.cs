@@ -721,45 +721,30 @@ namespace zalreTro.Buy
 
         private void PlaceBid()
         {
-            DisplayBuyItem item = bac.SelectedItem;
-            if (item == null || !CheckAccount())
-                return;
-            using (PlaceBidForm form = new PlaceBidForm())
-            {
-                form.Item = GetDetails(item);
-                form.UpdateForm();
-                form.ActionCalled += (s, e) => PlaceOffer(form, item.ItemId, e);
-                form.StartPosition = FormStartPosition.CenterScreen;
-                if (form.ShowDialog() == DialogResult.OK)
-                    RefreshWatchAndWonList();
-            }
+            ShowOfferForm(() => new PlaceBidForm());
         }
 
         private void BuyItNow()
         {
-            DisplayBuyItem item = bac.SelectedItem;
-            if (item == null || !CheckAccount())
-                return;
-            using (BuyItNowForm form = new BuyItNowForm())
-            {
-                form.Item = GetDetails(item);
-                form.UpdateForm();
-                form.ActionCalled += (s, e) => PlaceOffer(form, item.ItemId, e);
-                form.StartPosition = FormStartPosition.CenterScreen;
-                if (form.ShowDialog() == DialogResult.OK)
-                    RefreshWatchAndWonList();
-            }
+            ShowOfferForm(() => new BuyItNowForm());
         }
 
         private void MakeOffer()
         {
+            ShowOfferForm(() => new MakeOfferForm());
+        }
+
+        /// <summary>Bid, buy it now and best offer: the item's form, placing the offer it asks for.</summary>
+        private void ShowOfferForm(Func<BuyItNowBaseForm> create)
+        {
             DisplayBuyItem item = bac.SelectedItem;
             if (item == null || !CheckAccount())
                 return;
-            using (MakeOfferForm form = new MakeOfferForm())
+            using (BuyItNowBaseForm form = create())
             {
                 form.Item = GetDetails(item);
-                form.SetCurrentCurrency();
+                if (form is MakeOfferForm)
+                    ((MakeOfferForm)form).SetCurrentCurrency();
                 form.UpdateForm();
                 form.ActionCalled += (s, e) => PlaceOffer(form, item.ItemId, e);
                 form.StartPosition = FormStartPosition.CenterScreen;
