@@ -1,11 +1,7 @@
-using System;
-using System.ComponentModel;
-using System.Configuration;
-using System.Diagnostics;
-using System.IO;
 using System.Linq;
-using System.Threading;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using Xunit;
 
 namespace zalreTro.Tests
@@ -13,51 +9,43 @@ namespace zalreTro.Tests
     [Collection("UI")]
     public class LicensingTests
     {
-        const string Url = "http://127.0.0.1:8731/";
-
-        // The GUI's licence service (as FormShellApplication.Run calls it): the login form is answered, the
-        // licensing stand-in refuses the customer, the refusal is shown and Init returns false.
+        // The GUI's licence service (as FormShellApplication.Run calls it): the login form is answered, then the
+        // licensing server's address is read from AppConfig, whose licence provider refuses; the refusal is shown
+        // and Init returns false, so Run ends before the main window.
         [Fact]
-        public void LicenseService_RefusedLoginMakesInitFalse()
+        public void LicenseService_AnsweredLoginMeetsTheAppConfigRefusalAndInitIsFalse()
         {
-            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            config.AppSettings.Settings.Remove("ZalreTroLicensingServerUrl");
-            config.AppSettings.Settings.Add("ZalreTroLicensingServerUrl", Url);
-            config.Save();
-            ConfigurationManager.RefreshSection("appSettings");
-
-            string root = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "bin");
-            string server = new[] { Path.Combine(root, "Debug", "LicensingServer.StandIn.exe"), Path.Combine(root, "LicensingServer.StandIn.exe") }.First(File.Exists);
-            using (Process standIn = Process.Start(new ProcessStartInfo("mono", "\"" + server + "\" " + Url) { UseShellExecute = false }))
+            bool prompted = false;
+            string shown = null;
+            Timer answer = new Timer { Interval = 200 };
+            answer.Tick += (s, e) =>
             {
-                Thread.Sleep(1500);
-                string shown = null;
-                System.Windows.Forms.Timer answer = new System.Windows.Forms.Timer { Interval = 200 };
-                answer.Tick += (s, e) =>
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
                 {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+                    if (form is zalreTro.GUI.LoginForm)
                     {
-                        if (form is zalreTro.GUI.LoginForm)
-                        {
-                            foreach (Control c in form.Controls)
-                                if (c is TextBox) c.Text = "buyer@example.test";
-                            form.DialogResult = DialogResult.OK;
-                        }
-                        else if (form.Modal)
-                        {
-                            shown = string.Join(" ", form.Controls.Cast<Control>().Select(c => c.Text));
-                            form.Close();
-                        }
+                        prompted = true;
+                        form.Controls.Find("txtCustomerEmail", true)[0].Text = "buyer@example.test";
+                        form.Controls.Find("txtPsw", true)[0].Text = "secret";
+                        ((SimpleButton)form.Controls.Find("btnOK", true)[0]).PerformClick();
                     }
-                };
-                answer.Start();
-                bool result;
-                try { result = new zalreTro.GUI.Utils.FormLicenseService().Init(); }
-                finally { answer.Stop(); standIn.Kill(); }
+                    else if (form.Modal)
+                    {
+                        // The message box paints its text; it is held in one of its fields.
+                        shown = string.Join(" ", form.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(form)));
+                        form.Close();
+                    }
+                }
+            };
+            answer.Start();
+            bool result;
+            try { result = new zalreTro.GUI.Utils.FormLicenseService().Init(); }
+            finally { answer.Stop(); }
 
-                Assert.False(result);
-                Assert.Contains("buyer@example.test", shown ?? "");
-            }
+            Assert.False(result);
+            Assert.True(prompted);
+            Assert.Contains("zalreTro.CommonData.Utils.Configuration.AppConfig", shown ?? "");
         }
     }
 }

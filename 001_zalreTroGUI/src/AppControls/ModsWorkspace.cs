@@ -4,6 +4,7 @@ using DevExpress.XtraNavBar;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 
+using zalreTro.Forms;
 using zalreTro.Forms.Localization;
 using zalreTro.Forms.Utils;
 

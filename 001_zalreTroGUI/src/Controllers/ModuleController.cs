@@ -6,6 +6,7 @@ using zalreTro.BLL.Application;
 using zalreTro.CommonData;
 using zalreTro.CommonData.Utils;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Core.Account;
 using zalreTro.Core.DataStorageServices;
 using zalreTro.Forms;

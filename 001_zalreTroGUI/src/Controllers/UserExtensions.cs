@@ -2,6 +2,7 @@ using System;
 using zalreTro.BLL.Application;
 using zalreTro.CommonData.Utils;
 using zalreTro.Core;
+using AppContext = zalreTro.Core.AppContext;
 using zalreTro.Core.Account;
 using zalreTro.Forms;
 

@@ -119,7 +119,7 @@ namespace zalreTro.GUI.Controls.Utils
 
     public class LocalAuctionChangedEventArgs : EventArgs
     {
-        public zalreTro.Core.DataModel.XP.Catalog.Auction Item { get; set; }
+        public zalreTro.Core.DataModel.XP.Display.DisplayBuyItem Item { get; set; }
     }
 
     public class SellItemChangedEventArgs : EventArgs

@@ -61,7 +61,7 @@ namespace zalreTro.Buy.Localization.Protection
         public override System.ComponentModel.License GetLicense(System.ComponentModel.LicenseContext context, System.Type type, object instance, bool allowExceptions)
         {
             if (allowExceptions)
-                throw new System.ComponentModel.LicenseException(type, instance);
+                throw new System.ComponentModel.LicenseException(type);
             return null;
         }
     }

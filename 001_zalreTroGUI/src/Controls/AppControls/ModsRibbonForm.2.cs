@@ -2,6 +2,7 @@ namespace zalreTro.GUI.Controls.AppControls {
     using zalreTro.BLL.Application;
     using zalreTro.CommonData;
     using zalreTro.Core;
+    using AppContext = zalreTro.Core.AppContext;
     using zalreTro.Core.Utils;
     using zalreTro.Forms;
     using zalreTro.Forms.Localization;
