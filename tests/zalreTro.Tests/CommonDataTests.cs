@@ -1,19 +1,18 @@
-using System;
-using System.ComponentModel;
 using Xunit;
-using zalreTro.CommonData;
-using zalreTro.CommonData.Utils;
+using zalreTro.CommonData.Message;
 
 namespace zalreTro.Tests
 {
     public class CommonDataTests
     {
         [Fact]
-        public void Logger_IsRefusedByItsLicenceCheck()
+        public void MessagesFolder_TypeFollowsTheEbayFolderId()
         {
-            // The logger's licence provider holds no licence: its first use fails, as Main's first log call does.
-            var e = Assert.Throws<TypeInitializationException>(() => UtilsLogger.WriteLog(UtilsLogLevel.Info, "start"));
-            Assert.IsType<LicenseException>(e.InnerException);
+            // The Buy module lists inbox and sent by type and every other folder under "other folders".
+            Assert.Equal(MessageFolderType.Inbox, new MessagesFolderInfo { FolderID = 0 }.FolderType);
+            Assert.Equal(MessageFolderType.Sent, new MessagesFolderInfo { FolderID = 1 }.FolderType);
+            Assert.Equal(MessageFolderType.DefaultNew, new MessagesFolderInfo { FolderID = 2 }.FolderType);
+            Assert.Equal(MessageFolderType.CreatedByUser, new MessagesFolderInfo { FolderID = 17 }.FolderType);
         }
     }
 }
