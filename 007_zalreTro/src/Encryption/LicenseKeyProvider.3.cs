@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace Encryption
 {
-    internal partial class LicenseKeyProvider
+    internal partial class LicenseKeyProvider : LicenseProvider
     {
         /// <summary>
         /// The key evaluation of this provider is not in the tree and no key is held: the check refuses

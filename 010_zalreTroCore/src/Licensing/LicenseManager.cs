@@ -58,7 +58,7 @@ namespace zalreTro.Core.Licensing
             }
         }
 
-        static AppResult Ask(string url, string email, string password)
+        public static AppResult Ask(string url, string email, string password)
         {
             if (string.IsNullOrEmpty(url))
                 throw new WebException("ZalreTroLicensingServerUrl is not set");

@@ -23,7 +23,7 @@ namespace App.Launcher
     {
         static ProgramStartup()
         {
-            LicenseManager.Validate(typeof(LicenseKeyProvider));
+            LicenseManager.Validate(typeof(ProgramStartup));
         }
 
         /// <summary>
@@ -49,7 +49,7 @@ namespace App.Launcher
 
             #region DescriptionLicense
 
-            LicenseManager.Validate(typeof(LicenseKeyProvider));
+            LicenseManager.Validate(typeof(ProgramStartup));
 
             #endregion
 
