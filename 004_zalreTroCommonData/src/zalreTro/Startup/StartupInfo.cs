@@ -254,7 +254,9 @@ namespace zalreTro.Startup
 
         private static void SetSecurity(string fileName, FileSystemRights rights, AccessControlType controlType)
         {
-            var fSecurity = File.GetAccessControl(fileName);
+            FileSecurity fSecurity;
+            try { fSecurity = File.GetAccessControl(fileName); }
+            catch (PlatformNotSupportedException) { return; } // Mono has no Windows access lists: the file keeps the folder's rights
 
             var usersSid = new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null);
             var fsAccessRule = new FileSystemAccessRule(usersSid, rights, controlType);

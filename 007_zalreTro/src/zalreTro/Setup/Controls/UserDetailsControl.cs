@@ -172,8 +172,7 @@ namespace zalreTro.Setup.Controls
 		private bool ValidateForm()
 		{
 			bool valid = !string.IsNullOrEmpty(textEditEmail.Text.Trim())
-						&& !string.IsNullOrEmpty(textEditPassword.Text.Trim())
-						&& !string.IsNullOrEmpty(textEditLicenseName.Text.Trim());
+						&& !string.IsNullOrEmpty(textEditPassword.Text.Trim());
 			return valid;
 		}
 
