@@ -12,20 +12,27 @@ namespace zalreTro.Tests
     /// </summary>
     public class GuiTests
     {
+        // Runs a program of the build under Mono; it must end with an error, and its output is returned.
+        internal static string RunRefused(string program)
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, program);
+            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            using (Process process = Process.Start(start))
+            {
+                string output = process.StandardOutput.ReadToEnd() + process.StandardError.ReadToEnd();
+                Assert.True(process.WaitForExit(60000));
+                Assert.NotEqual(0, process.ExitCode);
+                return output;
+            }
+        }
+
         [Fact]
         public void Main_IsRefusedAtItsFirstLogCall()
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "galbetix.exe");
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-            using (Process program = Process.Start(start))
-            {
-                string output = program.StandardOutput.ReadToEnd() + program.StandardError.ReadToEnd();
-                Assert.True(program.WaitForExit(60000));
+            string output = RunRefused("galbetix.exe");
 
-                Assert.NotEqual(0, program.ExitCode);
-                Assert.Contains("LicenseException", output);
-                Assert.Contains("zalreTro.CommonData.Utils.UtilsLogger", output);
-            }
+            Assert.Contains("LicenseException", output);
+            Assert.Contains("zalreTro.CommonData.Utils.UtilsLogger", output);
         }
     }
 }

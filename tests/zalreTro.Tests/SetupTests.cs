@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -16,17 +15,10 @@ namespace zalreTro.Tests
         [Fact]
         public void Main_IsRefusedByItsLicenceKeyProvider()
         {
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Setup.exe");
-            ProcessStartInfo start = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
-            using (Process program = Process.Start(start))
-            {
-                string output = program.StandardOutput.ReadToEnd() + program.StandardError.ReadToEnd();
-                Assert.True(program.WaitForExit(60000));
+            string output = GuiTests.RunRefused("Setup.exe");
 
-                Assert.NotEqual(0, program.ExitCode);
-                Assert.Contains("LicenseException", output);
-                Assert.Contains("Encryption.LicenseKeyProvider.GetLicense", output);
-            }
+            Assert.Contains("LicenseException", output);
+            Assert.Contains("Encryption.LicenseKeyProvider.GetLicense", output);
         }
 
         private static void WaitFor(Func<bool> done)
