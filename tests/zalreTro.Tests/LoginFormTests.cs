@@ -12,22 +12,17 @@ namespace zalreTro.Tests
     [Collection("UI")]
     public class LoginFormTests
     {
-        private static T Get<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void LoginForm_TypedCredentialsEnableOkAndComeBackTrimmed()
         {
             using (var form = new LoginForm())
             {
                 form.Show();
-                var ok = Get<SimpleButton>(form, "btnOK");
+                var ok = SetupTests.Find<SimpleButton>(form, "btnOK");
 
-                Get<TextEdit>(form, "txtCustomerEmail").Text = "  buyer@example.org ";
+                SetupTests.Find<TextEdit>(form, "txtCustomerEmail").Text = "  buyer@example.org ";
                 Assert.False(ok.Enabled);
-                Get<TextEdit>(form, "txtPsw").Text = "secret ";
+                SetupTests.Find<TextEdit>(form, "txtPsw").Text = "secret ";
                 Assert.True(ok.Enabled);
 
                 ok.PerformClick();

@@ -51,7 +51,7 @@ namespace zalreTro.Tests
             {
                 foreach (Type type in assemblies.SelectMany(a => a.GetTypes()).Where(t => typeof(Control).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null))
                 {
-                    typeof(zalreTro.Startup.StartupInfo).GetField("_Inited", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+                    SetupTests.AllowAnotherMainForm();
                     Control screen;
                     try { screen = (Control)Activator.CreateInstance(type); }
                     catch (TargetInvocationException e)

@@ -30,9 +30,14 @@ namespace zalreTro.Tests
         }
 
         // The Setup program makes one MainForm a process, and the form initialises StartupInfo, which allows that once.
-        private static zalreTro.Setup.MainForm NewMainForm()
+        internal static void AllowAnotherMainForm()
         {
             typeof(zalreTro.Startup.StartupInfo).GetField("_Inited", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
+        }
+
+        private static zalreTro.Setup.MainForm NewMainForm()
+        {
+            AllowAnotherMainForm();
             var form = new zalreTro.Setup.MainForm();
             form.Show();
             return form;
@@ -40,9 +45,9 @@ namespace zalreTro.Tests
 
         // An evaluation install in German: Next on the user details page installs the certificate, which reads
         // 004 AppConfig and is refused by its licence check, so the test calls Install as the program does after
-        // it. The bundle (a real 7z archive, Data/bundle.dat) is unpacked into the
-        // install folder and Finish writes Startup.cfg with the chosen language; a second run finds the program
-        // installed, offers Remove, and removes the files and the startup settings.
+        // it. The bundle (a real 7z archive, Data/bundle.dat) is unpacked into the install folder and Finish writes
+        // Startup.cfg with the chosen language; a second run finds the program installed, offers Remove, and
+        // removes the files and the startup settings.
         [Fact]
         public void Wizard_InstallsTheBundleWithTheChosenLanguage_AndUninstallsIt()
         {
@@ -90,7 +95,7 @@ namespace zalreTro.Tests
             }
         }
 
-        private static T Find<T>(Control root, string name) where T : Control
+        internal static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true)[0];
         }
