@@ -47,7 +47,7 @@ namespace zalreTro.GUI.AppControls
             // 
             this.lblInfo.Appearance.Options.UseTextOptions = true;
             this.lblInfo.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Top;
-            this.lblInfo.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
+            this.lblInfo.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             this.lblInfo.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.None;
             this.lblInfo.Location = new System.Drawing.Point(14, 12);
             this.lblInfo.Name = "lblInfo";
