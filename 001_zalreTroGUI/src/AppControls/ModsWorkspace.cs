@@ -124,6 +124,7 @@ namespace zalreTro.GUI.AppControls
             {
                 module.Detail.Dock = System.Windows.Forms.DockStyle.Fill;
                 navBarGroupControlContainerSub.Controls.Add(module.Detail);
+                this.DetailPaneVisible = true;
             }
             else this.DetailPaneVisible = false;
         }
