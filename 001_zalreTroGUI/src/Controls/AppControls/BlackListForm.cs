@@ -25,7 +25,8 @@ namespace zalreTro.GUI.Controls.AppControls
             Icon = Resources.IconApplication;
 
             UpdateUI();
-            Thesaurus.CultureChanged += (EventArgs e) => { UpdateUI(); };
+            Thesaurus.CultureChanged += Thesaurus_CultureChanged;
+            Disposed += (s, e) => { Thesaurus.CultureChanged -= Thesaurus_CultureChanged; };
 
 
             texteditUserID.KeyDown += texteditUserID_KeyDown;
@@ -59,6 +60,11 @@ namespace zalreTro.GUI.Controls.AppControls
             bs.ResetBindings(false);
             buttonRemove.Enabled = bs.Count > 0;
             buttonAdd.Enabled = false;
+        }
+
+        private void Thesaurus_CultureChanged(EventArgs e)
+        {
+            UpdateUI();
         }
 
         public void UpdateUI()
