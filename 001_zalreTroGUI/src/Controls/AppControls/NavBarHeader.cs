@@ -86,6 +86,9 @@ namespace zalreTro.GUI.Controls.AppControls
                     brush,
                     textBounds,
                     sFormat);
+                brush.Dispose();
+                theFont.Dispose();
+                sFormat.Dispose();
             } //Dispose of the graphics cache
 
             this.ResumeLayout();
