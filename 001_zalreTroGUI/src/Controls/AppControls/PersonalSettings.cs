@@ -19,7 +19,7 @@ namespace zalreTro.GUI.Controls.AppControls
             {
                 tmp = new PersonalSettings();
                 this.CopyTo(tmp);
-                tmp.Avatar = new Bitmap(this.Avatar);
+                tmp.Avatar = this.Avatar == null ? null : new Bitmap(this.Avatar);
                 isEditing = true;
             }
         }
@@ -35,6 +35,8 @@ namespace zalreTro.GUI.Controls.AppControls
 
         public void EndEdit()
         {
+            if (isEditing && tmp.Avatar != null)
+                tmp.Avatar.Dispose();
             isEditing = false;
         }
     }

@@ -607,6 +607,7 @@ namespace zalreTro.GUI.Controls.AppControls
 				currentAccount.AvatarImage = personalSettings.Avatar;
 				currentAccount.SkinName = personalSettings.SkinName;
 				Accounts.UpdateAccount(currentAccount);
+				personalSettings.EndEdit();
 
 				if (AccountModified != null)
 				{
