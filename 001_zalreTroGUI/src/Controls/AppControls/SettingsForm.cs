@@ -126,7 +126,8 @@ namespace zalreTro.GUI.Controls.AppControls
 			UpdateUI();
 			toolTipController1.GetActiveObjectInfo += toolTipController1_GetActiveObjectInfo;
 			toolTipController1.Active = true;
-			Thesaurus.CultureChanged += delegate(EventArgs e) { UpdateUI(); };
+			Thesaurus.CultureChanged += Thesaurus_CultureChanged;
+			Disposed += delegate { Thesaurus.CultureChanged -= Thesaurus_CultureChanged; };
 			gcAppUserName.FieldName = "Name";
 			gceBayUserID.FieldName = "LoginEbay";
 			gcToken.FieldName = "TokenEbayUpdated";
@@ -138,6 +139,11 @@ namespace zalreTro.GUI.Controls.AppControls
 											   {
 												   new GridColumnSortInfo(gcAppUserName, DevExpress.Data.ColumnSortOrder.Ascending)
 											   });
+		}
+
+		private void Thesaurus_CultureChanged(EventArgs e)
+		{
+			UpdateUI();
 		}
 
 		#region Initialization of localized settings
@@ -382,6 +388,7 @@ namespace zalreTro.GUI.Controls.AppControls
 
 			Image myThumbnail = tempImg.GetThumbnailImage(imageWidth, imageHeight,
 				myCallback, IntPtr.Zero);
+			tempImg.Dispose();
 
 			return myThumbnail;
 		}
@@ -415,7 +422,7 @@ namespace zalreTro.GUI.Controls.AppControls
 
 		private void cbeSkin_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			var skinName = cbeSkin.SelectedItem.ToString();
+			var skinName = (string)((ImageComboBoxItem)cbeSkin.SelectedItem).Value;
 			personalSettings.SkinName = skinName;
 			UserLookAndFeel.Default.SetSkinStyle(skinName);
 		}
@@ -1017,7 +1024,8 @@ namespace zalreTro.GUI.Controls.AppControls
 				ImageComboBoxItem item = comboBoxSite.Properties.Items[comboBoxSite.SelectedIndex];
 				SiteInfo site = (SiteInfo)item.Value;
 
-				changeDefaultSiteHandler(this, GetSite());
+				if (changeDefaultSiteHandler != null)
+					changeDefaultSiteHandler(this, GetSite());
 			}
 			if (!restoreSettings.firstPopulateSite)
 				restoreSettings.changeSite = true;
