@@ -12,6 +12,7 @@ namespace zalreTro.GUI.Controls.AppControls
     {
         private static Thread _thread = null;
         private static SplashForm form = null;
+        private static ManualResetEvent _ready = new ManualResetEvent(false);
         private DevExpress.XtraEditors.PictureEdit pic;
         private DevExpress.XtraEditors.LabelControl about;
 
@@ -83,6 +84,12 @@ namespace zalreTro.GUI.Controls.AppControls
         /// <returns></returns>
         public static new void Close()
         {
+            if (SplashForm._thread != null)
+            {
+                SplashForm._ready.WaitOne();
+                SplashForm._ready.Reset();
+                SplashForm._thread = null;
+            }
             if (SplashForm.form != null)
             {
                 SplashForm.form.CloseForm();
@@ -98,6 +105,7 @@ namespace zalreTro.GUI.Controls.AppControls
             SplashForm.form = new SplashForm();
             // start the splash form on center of the screen
             SplashForm.form.StartPosition = FormStartPosition.CenterScreen;
+            SplashForm.form.Shown += delegate { SplashForm._ready.Set(); };
             Application.Run(SplashForm.form);
         }
 
