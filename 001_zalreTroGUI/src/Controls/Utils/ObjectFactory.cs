@@ -18,7 +18,7 @@ namespace zalreTro.GUI.Controls.Utils
 
         public static T Create<T>(string controlName)
         {
-            Type type = Type.GetType(controlName);
+            Type type = Type.GetType(controlName) ?? typeof(Control).Assembly.GetType(controlName);
             if (type == null)
                 throw new ArgumentException(string.Format("No implementation for control '{0}' found.", controlName));
 
