@@ -90,7 +90,7 @@ namespace zalreTro.GUI
                 if (attributes.Length > 0)
                 {
                     fld.SetValue(obj, this);
-                    return;
+                    break;
                 }
             }
             // Property
@@ -133,6 +133,8 @@ namespace zalreTro.GUI
 
             foreach (IApplicationService service in ServiceRegistry.Default.Values)
                 service.Close();
+
+            ReleaseMutex();
         }
 
         private static void ShowMessage(string caption, string text)
