@@ -390,6 +390,10 @@ namespace zalreTro.Buy
                     UtilsLogger.WriteLog(UtilsLogLevel.ERROR, "Print Preview failed. Exception detected: " + ex.StackTrace + ", message = " + ex.Message);
                     Dialogs.ShowError(bac, ex.Message);
                 }
+                finally
+                {
+                    printingEngine.Dispose();
+                }
             }
         }
         #endregion
