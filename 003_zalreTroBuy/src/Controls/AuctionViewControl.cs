@@ -223,13 +223,14 @@ namespace zalreTro.Buy.Controls
 			get { return ItemNumber_; }
 			set
 			{
-				if (ItemTitle != null)
+				ItemNumber_ = string.IsNullOrEmpty(value) ? null : value;
+				if (ItemNumber_ != null)
 				{
-					labelItemName.Text = string.Format("{0} {1} {2}", ItemTitle, Locale.AuctionViewControl_labelTextNumber, value);
+					labelItemName.Text = string.Format("{0} {1} {2}", labelItemName.Tag, Locale.AuctionViewControl_labelTextNumber, value);
 				}
 				else
 				{
-					ItemNumber_ = value;
+					labelItemName.Text = labelItemName.Tag as string;
 				}
 			}
 		}
@@ -355,6 +356,7 @@ namespace zalreTro.Buy.Controls
 		{
 			zalreTro.Forms.Localization.Thesaurus.CultureChanged -= ThesaurusChangedHandler;
 			this.lblSellerRating.OpenLink -= new OpenLinkEventHandler(this.lblSellerRating_OpenLink);
+			zalreTro.Core.AppContext.ConvertCurrencyChanged -= ConvertCurrencyUpdate;
 		}
 
 
@@ -404,6 +406,8 @@ namespace zalreTro.Buy.Controls
 			{
 				this.Category = this.Duration = this.Payments = this.ItemTitle = this.ItemLocation = this.ItemNumber = this.Currency = this.Quantity = this.Seller = this.TimeLeft = "";
 				this.NumberOfBids = 0;
+				this.convertedCurrency = "";
+				this.convertedItemPrice = this.convertedShipping = 0;
 				this.ItemPrice = this.Shipping = this.Total = 0.0;
 				this.EndTime = DateTime.MinValue;
 				this.Images = new List<Image>();
@@ -597,7 +601,7 @@ namespace zalreTro.Buy.Controls
 		{
 			if (e.Button.Tag != null && e.Button.Tag.ToString() == CloseButtonTag)
 			{
-				OnCloseButtonClicked(new zalreTro.Buy.Utils.DetailFormCloseEventArgs(item.ItemId));
+				OnCloseButtonClicked(new zalreTro.Buy.Utils.DetailFormCloseEventArgs(item == null ? null : item.ItemId));
 				return;
 			}
 
@@ -701,14 +705,20 @@ namespace zalreTro.Buy.Controls
 		{
 			ButBackFullView.Visible = ButBackFullView_qv.Visible = false;
 			ButToFullView.Visible = ButToFullView_qv.Visible = true;
-			FullViewAuctionControl(this, true);
+			if (FullViewAuctionControl != null)
+			{
+				FullViewAuctionControl(this, true);
+			}
 		}
 
 		private void ButToFullView_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
 			ButBackFullView.Visible = ButBackFullView_qv.Visible = true;
 			ButToFullView.Visible = ButToFullView_qv.Visible = false;
-			FullViewAuctionControl(this, false);
+			if (FullViewAuctionControl != null)
+			{
+				FullViewAuctionControl(this, false);
+			}
 		}
 
 		#endregion
