@@ -30,7 +30,7 @@ namespace zalreTro.Buy.Controls
         private void auctionViewForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             auctionViewControl.UnRegisterHandlers();
-            ClosingEvent(this, new DetailFormCloseEventArgs(ViewItemId));
+            if (ClosingEvent != null) ClosingEvent(this, new DetailFormCloseEventArgs(ViewItemId));
         }
     }
 }
