@@ -47,9 +47,10 @@ namespace zalreTro.Buy.Controls
 
         private void SaveSettings()
         {
-            Forms.Properties.LocalUserSettings.Default.AuctionViewWebFormLeft = Left;
-            Forms.Properties.LocalUserSettings.Default.AuctionViewWebFormTop = Top;
-            Forms.Properties.LocalUserSettings.Default.AuctionViewWebFormSize = Size;
+            var bounds = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+            Forms.Properties.LocalUserSettings.Default.AuctionViewWebFormLeft = bounds.Left;
+            Forms.Properties.LocalUserSettings.Default.AuctionViewWebFormTop = bounds.Top;
+            Forms.Properties.LocalUserSettings.Default.AuctionViewWebFormSize = bounds.Size;
             Forms.Properties.LocalUserSettings.Default.Save();
         }
 
