@@ -117,7 +117,7 @@ namespace zalreTro.Buy.Controls
                         pictureItem.Image = pic.Image;
                     }
 
-                    var pair = variationSpecifics.First(v => v.Value == name);
+                    var pair = variationSpecifics.FirstOrDefault(v => v.Value == name);
                     if (pair.Key != null)
                         pair.Key.Text = VariationsSpecifics[name];
                 }
