@@ -111,6 +111,8 @@ namespace zalreTro.Buy.Controls
 		
 		private void CultureIsChanged(EventArgs e)
 		{
+			if (ctxCreateFilter == null)
+				return;
 			UpdateUI();
 		}
 
@@ -329,8 +331,11 @@ namespace zalreTro.Buy.Controls
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
+			{
+				Thesaurus.CultureChanged -= CultureIsChanged;
 				if (components != null)
 					components.Dispose();
+			}
 
 			base.Dispose(disposing);
 		}
