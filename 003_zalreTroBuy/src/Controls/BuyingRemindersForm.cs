@@ -66,8 +66,8 @@ namespace zalreTro.Buy.Controls
 			{
 				DateTime ret_time = dbi.EndTime.ToLocalTime().AddMinutes(-minbefore);
 
-				if (DateTime.Compare(now, ret_time) <= 0 &&
-					DateTime.Compare(ret_time, dbi.EndTime.ToLocalTime()) < 0)
+				if (DateTime.Compare(now, ret_time) >= 0 &&
+					DateTime.Compare(now, dbi.EndTime.ToLocalTime()) < 0)
 					active_items.Add(dbi);
 			}
 		}
