@@ -16,7 +16,9 @@ namespace zalreTro.Buy.Controls {
         public IconHelpForm() {
 			InitializeComponent();
 
-			Thesaurus.CultureChanged += new ThesaurusEventHandler(delegate(EventArgs e1) { UpdateUI(); });
+			ThesaurusEventHandler cultureHandler = new ThesaurusEventHandler(delegate(EventArgs e1) { UpdateUI(); });
+			Thesaurus.CultureChanged += cultureHandler;
+			Disposed += delegate(object sender, EventArgs e) { Thesaurus.CultureChanged -= cultureHandler; };
 			UpdateUI();
 		}
 
