@@ -64,8 +64,8 @@ namespace zalreTro.Buy.Controls
                         CurrencyConverter.UpdateExchRates(currentCurrency, AppContext.ConvertCurrency);
                     }
                     var newPrice = CurrencyConverter.ConvertCurrency(converted, currentCurrency, AppContext.ConvertCurrency);
-                    labelConvertedPrice.Text = String.Format("{0:C}", newPrice);
-                    labelConvertedCurrency.Text = String.Format("{0:C}", AppContext.ConvertCurrency);
+                    labelConvertedPrice.Text = String.Format("{0:N2}", newPrice);
+                    labelConvertedCurrency.Text = AppContext.ConvertCurrency.ToString();
                 }
                 else
                 {
