@@ -364,7 +364,7 @@ namespace zalreTro.Buy.Controls
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, Locale.ModuleBuyCaption, -1, true, false, false, DevExpress.XtraEditors.ImageLocation.TopLeft, ((System.Drawing.Image)(resources.GetObject("textBoxKeywords.Properties.Buttons"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, true),
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, Locale.ModuleBuyCaption, -1, true, false, false, DevExpress.XtraEditors.ImageLocation.TopLeft, ((System.Drawing.Image)(resources.GetObject("textBoxKeywords.Properties.Buttons1"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject2, "", null, null, true)});
             this.textBoxKeywords.Properties.MaxLength = 349;
-            this.textBoxKeywords.Properties.ReadOnly = true;
+            this.textBoxKeywords.Properties.ReadOnly = false;
             this.textBoxKeywords.Size = new System.Drawing.Size(237, 20);
             this.textBoxKeywords.StyleController = this.layoutControlSearchOptions;
             this.textBoxKeywords.TabIndex = 5;
