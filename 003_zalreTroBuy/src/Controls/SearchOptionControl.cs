@@ -319,8 +319,8 @@ namespace zalreTro.Buy.Controls
 
         private void ExpandSearchOptions(object sender, EventArgs e)
         {
-            var frm = new ExSearchOptionForm(myMetadata);
-            frm.ShowDialog(this);           
+            using (var frm = new ExSearchOptionForm(myMetadata))
+                frm.ShowDialog(this);
         }
 
         bool CheckUserInputs()
