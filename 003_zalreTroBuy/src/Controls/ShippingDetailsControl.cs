@@ -252,7 +252,7 @@ namespace zalreTro.Buy.Controls
                 return;
             }
             CountryLocation loc = (CountryLocation)cbLocations.Properties.Items[cbLocations.SelectedIndex];
-            if (string.Compare(loc.Value.ToString(), "Worldwide") == 0)
+            if (string.Compare(loc.Value.ToString(), "ww") == 0)
             {
                 this.grid.BeginUpdate();
                 List<DisplayShippingInfo> worldwide = WorldWideDataSource();
@@ -381,7 +381,11 @@ namespace zalreTro.Buy.Controls
 
             foreach (string code in location)
             {
-                if (string.Compare(code, "Worldwide", true) != 0)
+                if (string.Compare(code, "Worldwide", true) == 0)
+                {
+                    return true;
+                }
+                else
                 {
                     if (code.Length > 2)
                     {
@@ -398,6 +402,10 @@ namespace zalreTro.Buy.Controls
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                Thesaurus.CultureChanged -= new ThesaurusEventHandler(OnCultureChanged);
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
