@@ -90,8 +90,10 @@ namespace zalreTro.Buy.Controls
                     if (BidDueUpdateAlert != null)
                         this.BidDueUpdateAlert(args);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Console.WriteLine(String.Format("Buy.BidDueAlert handler failed: {0}", ex));
+                    return;
                 }
 
                 if (!args.Cancel)
@@ -113,8 +115,10 @@ namespace zalreTro.Buy.Controls
                     if (FinishedItemsRemovalAlert != null)
                         FinishedItemsRemovalAlert(args);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Console.WriteLine(String.Format("Buy. FinishedItems alert handler failed: {0}", ex));
+                    return;
                 }
 
                 if (!args.Cancel)
