@@ -288,6 +288,11 @@ namespace zalreTro.Buy.Controls
                 return;
             }
 
+            if (!dxvp.Validate())
+            {
+                return;
+            }
+
             bool handled = false;
             try
             {
