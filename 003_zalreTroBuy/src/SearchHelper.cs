@@ -93,7 +93,7 @@ namespace zalreTro.Buy
             {
                 sd = new SearchData { SearchMetadata = metadata };
                 searchDataList.Add(sd);
-                PerformSearch(metadata);
+                ret = PerformSearch(metadata);
             }
             return ret;
         }
