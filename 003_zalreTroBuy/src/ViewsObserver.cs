@@ -123,7 +123,7 @@ namespace zalreTro.Buy
                         case BuyAuctionControlViewMode.WonItem:
                         case BuyAuctionControlViewMode.WonList:
                             commandManager[ModuleCommands.AddWatch].Visible = commandManager[ModuleCommands.RemoveWatch].Visible = false;
-                            commandManager[ModuleCommands.MakePayment].Visible = (CurrentItem.PaidStatus != CommonData.PaidStatus.NotPaid);
+                            commandManager[ModuleCommands.MakePayment].Visible = (CurrentItem.PaidStatus == CommonData.PaidStatus.NotPaid);
 
                             commandManager[ModuleCommands.PlaceBid].Visible = commandManager[ModuleCommands.MakeOffer].Visible = commandManager[ModuleCommands.BuyItNow].Visible = false;
                             commandManager[ModuleCommands.ContactSeller].Visible = true;
