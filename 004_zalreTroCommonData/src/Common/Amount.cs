@@ -117,6 +117,11 @@ namespace zalreTro.CommonData.Common
             {
                 return 1;
             }
+            int currencyCompare = this.Currency.CompareTo(Amount.Currency);
+            if (currencyCompare != 0)
+            {
+                return currencyCompare;
+            }
             return this.Value.CompareTo(Amount.Value);
         }
 
