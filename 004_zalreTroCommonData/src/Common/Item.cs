@@ -1032,7 +1032,7 @@ namespace zalreTro.CommonData.Common
 					ShippingOptions current = enumerator.Current;
 					if (current.ShippingProvider.Contains("EMS_SpeedPost") || current.ShippingProvider.Contains("EMS_Standard"))
 					{
-						dictionary.Add(current.ShippingProvider, current.ShippingProvider);
+						dictionary[current.ShippingProvider] = current.ShippingProvider;
 					}
 				}
 			}
