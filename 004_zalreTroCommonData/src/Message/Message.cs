@@ -116,5 +116,10 @@ long folderID;
 
             return  MessageId == other.MessageId;
         }
+
+        public override int GetHashCode()
+        {
+            return MessageId == null ? 0 : MessageId.GetHashCode();
+        }
     }
 }
