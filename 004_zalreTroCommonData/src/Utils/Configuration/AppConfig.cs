@@ -60,7 +60,7 @@ namespace zalreTro.CommonData.Utils.Configuration
         {
             get
             {
-                var result = ConfigurationManager.AppSettings["ZalreTroServerUrl "];
+                var result = ConfigurationManager.AppSettings["ZalreTroServerUrl"] ?? ConfigurationManager.AppSettings["ZalreTroServerUrl "];
 
                 return result;
             }
