@@ -71,7 +71,7 @@ namespace zalreTro.CommonData.Utils
                 if (string.IsNullOrEmpty(value))
                     return DBNull.Value;
 
-                return DateTime.Parse(value); 
+                return DateTime.Parse(value, CultureInfo.InvariantCulture); 
             }
             else if (outputType == typeof(double) || outputType == typeof(decimal))
             {
@@ -101,7 +101,7 @@ namespace zalreTro.CommonData.Utils
                 return string.Empty;
             if (value.GetType() == typeof(DateTime))
             {
-                return ((DateTime)value).ToString(DATE_ISO_8601); 
+                return ((DateTime)value).ToString(DATE_ISO_8601, CultureInfo.InvariantCulture); 
             }
             else if (value.GetType() == typeof(byte[]))
             {
