@@ -9,14 +9,14 @@ namespace zalreTro.CommonData.Utils
         /// </summary>
         public static DateTime GetStartWeek(this DateTime value)
         {
-            var date = DateTime.Now;
-            return date.AddDays(-(int)DateTime.Now.DayOfWeek);
+            var date = value.Date;
+            return date.AddDays(-(int)date.DayOfWeek);
         }
 
         public static DateTime GetStartMonth(this DateTime value)
         {
-            var date = DateTime.Now;
-            return date.AddDays(-DateTime.Now.Day);
+            var date = value.Date;
+            return date.AddDays(1 - date.Day);
         }
 
         public static DateTime ClearTime(this DateTime value)
@@ -27,6 +27,7 @@ namespace zalreTro.CommonData.Utils
             value = value.AddMinutes(-value.Minute);
             value = value.AddSeconds(-value.Second);
             value = value.AddMilliseconds(-value.Millisecond);
+            value = value.AddTicks(-(value.Ticks % TimeSpan.TicksPerMillisecond));
             return value;
         }
 
