@@ -13,14 +13,17 @@ namespace zalreTro.CommonData.Utils
 
             using (MemoryStream ms = new MemoryStream())
             {
-                Rijndael alg = Rijndael.Create();
+                using (Rijndael alg = Rijndael.Create())
+                {
                 alg.Key = Key;
                 alg.IV = IV;
 
-                using (CryptoStream cs = new CryptoStream(ms, alg.CreateEncryptor(), CryptoStreamMode.Write))
+                using (ICryptoTransform encryptor = alg.CreateEncryptor())
+                using (CryptoStream cs = new CryptoStream(ms, encryptor, CryptoStreamMode.Write))
                 {
                     cs.Write(clearData, 0, clearData.Length);
                     cs.Close();
+                }
                 }
                 encryptedData = ms.ToArray();
             }
@@ -43,14 +46,17 @@ namespace zalreTro.CommonData.Utils
 
             using (MemoryStream ms = new MemoryStream())
             {
-                Rijndael alg = Rijndael.Create();
+                using (Rijndael alg = Rijndael.Create())
+                {
                 alg.Key = Key;
                 alg.IV = IV;
 
-                using (CryptoStream cs = new CryptoStream(ms, alg.CreateDecryptor(), CryptoStreamMode.Write))
+                using (ICryptoTransform decryptor = alg.CreateDecryptor())
+                using (CryptoStream cs = new CryptoStream(ms, decryptor, CryptoStreamMode.Write))
                 {
                     cs.Write(cipherData, 0, cipherData.Length);
                     cs.Close();
+                }
                 }
                 decryptedData = ms.ToArray();
             }
