@@ -22,13 +22,19 @@ namespace zalreTro.CommonData.Utils
             if (source == null)
                 return default(T);
 
-            // Only sources that implement IList<T> are searched; any other sequence returns
-            // default(T), as does no match.
+            // Sources that implement IList<T> are searched as lists; any other sequence is
+            // enumerated. No match returns default(T).
             IList<T> list = source as IList<T>;
 
             if (list != null)
             {
                 foreach (T element in list)
+                    if (isMatch(element))
+                        return element;
+            }
+            else
+            {
+                foreach (T element in source)
                     if (isMatch(element))
                         return element;
             }
