@@ -53,18 +53,19 @@ namespace zalreTro.CommonData.Utils
             try
             {
                 HttpWebRequest urlConn = (HttpWebRequest)WebRequest.Create(url);
-                HttpWebResponse urlResponse = (HttpWebResponse)urlConn.GetResponse();
-                Stream PixelStream = urlResponse.GetResponseStream();
+                using (HttpWebResponse urlResponse = (HttpWebResponse)urlConn.GetResponse())
+                using (Stream PixelStream = urlResponse.GetResponseStream())
                 if (PixelStream != null)
                 {
                     byte[] tmpBuffer = new byte[65536];
-                    int size = 0;
                     int read;
-                    while (size < 65536 && (read = PixelStream.Read(tmpBuffer, size, 65536 - size)) > 0)
-                        size += read;
+                    using (MemoryStream PixelData = new MemoryStream())
+                    {
+                        while ((read = PixelStream.Read(tmpBuffer, 0, tmpBuffer.Length)) > 0)
+                            PixelData.Write(tmpBuffer, 0, read);
+                        Pixel = PixelData.ToArray();
+                    }
                     PixelStream.Close();
-                    Pixel = new byte[size];
-                    Array.Copy(tmpBuffer, Pixel, size);
                 }
             }
             catch (Exception)
