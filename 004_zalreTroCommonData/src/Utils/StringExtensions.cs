@@ -68,8 +68,8 @@ namespace zalreTro.CommonData.Utils
                 string word = words[i];
                 if (word.Length == 0)
                     continue;
-                result += Char.ToUpper(word[0]);
-                result += word.Substring(1, word.Length - 1) + ' ';
+                result += (result.Length > 0 ? " " : "") + Char.ToUpper(word[0]);
+                result += word.Substring(1, word.Length - 1);
             }
             return result;
         }
