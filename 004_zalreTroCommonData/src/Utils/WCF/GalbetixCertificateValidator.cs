@@ -1,3 +1,4 @@
+using System;
 using System.IdentityModel.Selectors;
 using System.IdentityModel.Tokens;
 using System.Security.Cryptography.X509Certificates;
@@ -14,7 +15,8 @@ namespace zalreTro.CommonData.Utils.WCF
                 throw new SecurityTokenValidationException("[encrypted string 3916]");
             }
 
-            if (certificate.Thumbprint != AppConfig.ClientCertificateThumbprint)
+            var expectedThumbprint = (AppConfig.ClientCertificateThumbprint ?? string.Empty).Replace(" ", string.Empty);
+            if (!string.Equals(certificate.Thumbprint, expectedThumbprint, StringComparison.OrdinalIgnoreCase))
             {
                 throw new SecurityTokenValidationException("[encrypted string 3974]");
             }
