@@ -37,6 +37,7 @@ namespace zalreTro.CommonData.Utils.WCF
             ServicePointManager.ServerCertificateValidationCallback -= ValidateServerCertificate;
             ServicePointManager.ServerCertificateValidationCallback += ValidateServerCertificate;
             channel = factory.CreateChannel();
+            ((ICommunicationObject)channel).Closed += (sender, args) => factory.Abort();
             return channel;
         }
 
