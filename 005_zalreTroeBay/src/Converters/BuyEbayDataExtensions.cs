@@ -114,7 +114,7 @@ namespace zalreTro.eBay.Converters {
       Single firstPart = 0; Single secondPart = 0;
       if (numbers.Length > 0) Single.TryParse(numbers[0], out firstPart);
       if (numbers.Length > 1) Single.TryParse(numbers[1], out secondPart);      
-      item.SellerPosFeedback = firstPart + (secondPart /10); // Мы имеем какую-то фигню в ответе сервера
+      item.SellerPosFeedback = firstPart + ((numbers.Length > 1) ? secondPart / (Single)Math.Pow(10, numbers[1].Length) : 0); // Мы имеем какую-то фигню в ответе сервера
 
       item.ItemListingType = (ItemListingType)Enum.Parse(typeof(ItemListingType), itemNode["ListingDetails"]["ListingType"].InnerText);
       switch (item.ItemListingType)
