@@ -690,7 +690,7 @@ namespace zalreTro.eBay.Services
 
             List<BuyItemBase> result = new List<BuyItemBase>();
 
-            if (response != null && response.BidList != null)
+            if (response != null && response.BidList != null && response.BidList.ItemArray != null)
             {
                 foreach (ItemType item in response.BidList.ItemArray)
                 {
@@ -702,7 +702,7 @@ namespace zalreTro.eBay.Services
                 }
             }
 
-            if (response != null && response.BestOfferList != null)
+            if (response != null && response.BestOfferList != null && response.BestOfferList.ItemArray != null)
             {
                 foreach (ItemType item in response.BestOfferList.ItemArray)
                 {
@@ -839,13 +839,23 @@ namespace zalreTro.eBay.Services
                 OrderTransactionTypeCollection numbers = deletedFromWonList.OrderTransactionArray;
                 foreach (OrderTransactionType number in numbers)
                 {
-                    BuyItemBase item = new BuyItemBase();
+                    List<TransactionType> transactions = new List<TransactionType>();
+                    if (number.Transaction != null)
+                        transactions.Add(number.Transaction);
+                    if (number.Order != null && number.Order.TransactionArray != null)
+                        foreach (TransactionType transactionInOrder in number.Order.TransactionArray)
+                            transactions.Add(transactionInOrder);
 
-                    item.BuyItemViewGroup = BuyItemViewGroup.DeletedFromWon;
-                    item.GetBuyItemFromEBay(number.Transaction.Item);                    
-                    item.EndTime = number.Transaction.Item.ListingDetails.EndTime;
+                    foreach (TransactionType transaction in transactions)
+                    {
+                        BuyItemBase item = new BuyItemBase();
 
-                    result.Add(item);
+                        item.BuyItemViewGroup = BuyItemViewGroup.DeletedFromWon;
+                        item.GetBuyItemFromEBay(transaction.Item);                    
+                        item.EndTime = transaction.Item.ListingDetails.EndTime;
+
+                        result.Add(item);
+                    }
                 }
 
             }
