@@ -244,6 +244,7 @@ namespace zalreTro.eBay.Services
 
             StringCollection IdList = null;
             Queue<string> ids = null;
+            bool allDeleted = true;
 
             IdList = new StringCollection();
             ids = new Queue<string>();
@@ -269,10 +270,11 @@ namespace zalreTro.eBay.Services
                 }
 
                 // Make the API call
-                DeleteMyMessageApiCall(token, IdList, null);
+                if (!DeleteMyMessageApiCall(token, IdList, null))
+                    allDeleted = false;
             }
 
-            return true;
+            return allDeleted;
         }
 
         /// <summary>
