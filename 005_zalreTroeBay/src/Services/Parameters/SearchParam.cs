@@ -352,6 +352,7 @@ namespace zalreTro.eBay.Services.Parameters
 
         void _AppendKeyword(StringBuilder sb, string keyword)
         {
+            if (keyword == null) return;
             string escape_keyword = keyword.Replace(AppStrings.StringTable.GetString(9904), AppStrings.StringTable.GetString(9910)).Replace(AppStrings.StringTable.GetString(9920), AppStrings.StringTable.GetString(9926));
             sb.AppendFormat(AppStrings.StringTable.GetString(9936), escape_keyword);
         }
