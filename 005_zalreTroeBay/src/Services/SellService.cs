@@ -45,7 +45,7 @@ namespace zalreTro.eBay.Services
             catch (Exception ex)
             {
                 UtilsLogger.WriteLog(UtilsLogLevel.Error, "Exception\r\n" + ex.StackTrace + "\r\n" + ex.Message);
-                return null;
+                throw;
             }
 
             return getMyeBaySellingCall.ApiResponse;
@@ -84,7 +84,7 @@ namespace zalreTro.eBay.Services
             catch (Exception ex)
             {
                 UtilsLogger.WriteLog(UtilsLogLevel.Error, "Exception\r\n" + ex.StackTrace + "\r\n" + ex.Message);
-                return null;
+                throw;
             }
 
             return getMyeBaySellingCall.ApiResponse;
@@ -134,16 +134,13 @@ namespace zalreTro.eBay.Services
 
         public void RemoveItem(string itemId, string token)
         {
-            RegisterApiCall("AbstractTrading.ReviseItem");
+            RegisterApiCall("AbstractTrading.EndItem");
             UtilsLogger.WriteLog(UtilsLogLevel.Trace, "Remove Item");
             var context = Contexts.GetApiContextByToken(token);
-            var reviseItemCall = new ReviseItemCall(context);
             try
             {
-                var call = reviseItemCall;
-                var itemIds = new StringCollection();
-                itemIds.Add(itemId);
-                call.ReviseItem(null, itemIds, false);
+                var call = new EndItemCall(context);
+                call.EndItem(itemId, global::eBay.Service.Core.Soap.EndReasonCodeType.NotAvailable);
             }
             catch (Exception ex)
             {
@@ -463,6 +460,7 @@ namespace zalreTro.eBay.Services
             catch (Exception ex)
             {
                 UtilsLogger.WriteLog(UtilsLogLevel.Error, "Exception\r\n" + ex.StackTrace + "\r\n" + ex.Message);
+                throw;
             }
         }
 
