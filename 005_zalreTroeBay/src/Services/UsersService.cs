@@ -382,6 +382,7 @@ namespace zalreTro.eBay.Services
             e.DetailLevel = new DetailLevelCodeTypeCollection();
             e.DetailLevel.Add(DetailLevelCodeType.ReturnAll);
             e.IncludeFeatureEligibility = true;
+            e.UserID = id;
             var call = new GetUserCall(apiContext);
             try
             {
