@@ -282,7 +282,9 @@ namespace zalreTro.eBay.Services
             catch (Exception ex)
             {
                 UtilsLogger.WriteLog(UtilsLogLevel.Fatal, "Exception while UtilsService.GetDetails.\n StackTrace: " + ex.StackTrace + "\n Message: " + ex.Message);
-                return;
+                this.currentSiteId = null;
+                this.details = null;
+                throw;
             }
 
             this.details = apiCall.ApiResponse;
