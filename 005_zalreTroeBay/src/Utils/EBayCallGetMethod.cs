@@ -49,11 +49,12 @@ namespace zalreTro.eBay.Utils
             request.Headers.Add("X-EBAY-SOA-GLOBAL-ID", siteGlobalID);
             request.Headers.Add("X-EBAY-SOA-OPERATION-NAME", callname);
 
-            var webResponse = (HttpWebResponse)request.GetResponse();
-            Stream strm = webResponse.GetResponseStream();
-
-            responseDoc.Load(strm);
-            strm.Close();
+            using (var webResponse = (HttpWebResponse)request.GetResponse())
+            using (Stream strm = webResponse.GetResponseStream())
+            {
+                responseDoc.Load(strm);
+                strm.Close();
+            }
 
             return responseDoc;
         }
