@@ -67,6 +67,13 @@ namespace zalreTro.eBay.Utils
             {
                 ExceptionHandler.Handle(ex);
             }
+            finally
+            {
+                if (requestStream != null)
+                {
+                    requestStream.Close();
+                }
+            }
 
             return resp;
         }
