@@ -99,7 +99,7 @@ namespace zalreTro.eBay.Utils
             catch (Exception ex)
             {
                 ExceptionHandler.Handle(ex);
-                return "";
+                throw;
             }
         }
     }
