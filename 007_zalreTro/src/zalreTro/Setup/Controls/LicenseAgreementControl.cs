@@ -113,6 +113,10 @@ namespace zalreTro.Setup.Controls
         /// </summary>
         protected override void Dispose( bool disposing )
         {
+            if ( disposing )
+            {
+                Thesaurus.CultureChanged -= new Action( Thesaurus_CultureChanged );
+            }
             if ( disposing && ( components != null ) )
             {
                 components.Dispose();
