@@ -238,6 +238,10 @@ namespace zalreTro.Setup.Controls
 
 		protected override void Dispose(bool disposing)
 		{
+			if (disposing)
+			{
+				Thesaurus.CultureChanged -= Thesaurus_CultureChanged;
+			}
 			if (disposing && components != null)
 			{
 				components.Dispose();
