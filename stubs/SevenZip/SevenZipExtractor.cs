@@ -34,7 +34,7 @@ namespace SevenZip
         }
     }
 
-    public class SevenZipExtractor : SevenZipBase
+    public class SevenZipExtractor : SevenZipBase, IDisposable
     {
         private readonly string _archiveFullName;
 
@@ -67,6 +67,11 @@ namespace SevenZip
                 }
             }
             ExtractionFinished?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Nothing to release: each extraction opens and closes the archive itself.</summary>
+        public void Dispose()
+        {
         }
     }
 }

@@ -118,8 +118,7 @@ namespace zalreTro.Setup
         private void Install()
         {
             EnableFinishButton(false);
-            xtraTabControl1.SelectedTabPageIndex =
-                    xtraTabControl1.SelectedTabPageIndex = xtraTabControl1.SelectedTabPageIndex + 1;
+            xtraTabControl1.SelectedTabPage = this.xtraTabPageProcess;
             try
             {
                 if (!Directory.Exists(UninstallInfo.InstallPath))
@@ -152,6 +151,7 @@ namespace zalreTro.Setup
         }
         private void DecompressBundle(object state)
         {
+            bool failed = false;
             try
             {
                 string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
@@ -162,19 +162,29 @@ namespace zalreTro.Setup
                 if (this.actionControl1.SelectedAction == InstallAction.Install)
                     File.Copy(bundlePath, Path.Combine(UninstallInfo.InstallPath, "UninstallBay.exe"), true);
 
-                var sevenZipExtractor = new SevenZipExtractor(bundlePath);
-                sevenZipExtractor.Extracting += new System.EventHandler<SevenZip.ProgressEventArgs>(this.sevenZip_Extracting);
-                sevenZipExtractor.ExtractionFinished += (x, y) => { SetProgressDoneStatus(); };
-                sevenZipExtractor.ExtractArchive(UninstallInfo.InstallPath);
+                using (var sevenZipExtractor = new SevenZipExtractor(bundlePath))
+                {
+                    sevenZipExtractor.Extracting += new System.EventHandler<SevenZip.ProgressEventArgs>(this.sevenZip_Extracting);
+                    sevenZipExtractor.ExtractionFinished += (x, y) => { SetProgressDoneStatus(); };
+                    sevenZipExtractor.ExtractArchive(UninstallInfo.InstallPath);
+                }
 
             }
             catch (Exception e)
             {
+                failed = true;
                 FileLogger.Write(LogLevel.ERROR, "Extraction process error !", e);
+                SetProgressLabelCaption(e.Message);
             }
             finally
             {
-                SetProgressDoneStatus();
+                if (failed)
+                {
+                    this._isInstSuccess = false;
+                    EnableFinishButton(true);
+                }
+                else
+                    SetProgressDoneStatus();
             }
         }
         private void sevenZip_Extracting(object sender, SevenZip.ProgressEventArgs e)
@@ -299,7 +309,7 @@ namespace zalreTro.Setup
                     _startParam = welcomeControl1.SelectedLanguage;
                     this.actionControl1.SetAsActive();
                     break;
-                case 2:
+                case 3:
                     this.userDetailsControl1.SetAsActive();
                     break;
             }
