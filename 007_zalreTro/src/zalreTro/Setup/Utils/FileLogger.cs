@@ -40,7 +40,7 @@ namespace zalreTro.Setup.Utils
                     if (!Directory.Exists(logfileDir))
                         Directory.CreateDirectory(logfileDir);
                 }
-                catch { }
+                catch { throw; }
             }
 
             swLog = new StreamWriter(FileName);
@@ -68,7 +68,7 @@ namespace zalreTro.Setup.Utils
                 level.ToString(),
                 DateTime.Now.ToString(@"yyyy-MM-dd HH:mm:ss"),
                 msg,
-                ex.StackTrace);
+                ex);
         }
 
         #region Члены IDisposable
