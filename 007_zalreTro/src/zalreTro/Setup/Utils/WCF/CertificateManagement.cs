@@ -82,6 +82,7 @@ namespace zalreTro.Setup.Utils.WCF
                 return true;
             }
 
+            store.Close();
             return false;
         }
 
@@ -116,7 +117,11 @@ namespace zalreTro.Setup.Utils.WCF
                 if (saleRootCertificate == null)
                 {
                     if (IsRootCertificateList())
-                        currentRootCertificates = RootCertificateListFromFile();
+                    {
+                        if (currentRootCertificates == null)
+                            currentRootCertificates = RootCertificateListFromFile();
+                        return null;
+                    }
                     else
                         saleRootCertificate = RootCertificateFromFile();
                 }
@@ -137,13 +142,16 @@ namespace zalreTro.Setup.Utils.WCF
         {
             get
             {
-                foreach (var certificate in currentRootCertificates)
+                if (currentRootCertificates == null)
+                    currentRootCertificates = RootCertificateListFromFile();
+
+                if (saleRootCertificates.Count() != currentRootCertificates.Count())
                 {
-                    if (IsInstalled(StoreName.Root, certificate))
+                    saleRootCertificates.Clear();
+                    foreach (var certificate in currentRootCertificates)
                     {
-                        if (currentCertificate == null)
+                        if (IsInstalled(StoreName.Root, certificate))
                             saleRootCertificates.Add(CertificateFromThumbprint(StoreName.Root, certificate));
-                        return saleRootCertificates;
                     }
                 }
 
@@ -165,6 +173,8 @@ namespace zalreTro.Setup.Utils.WCF
                 RSACryptoServiceProvider rsa = CurrentCertificate.PrivateKey as RSACryptoServiceProvider;
 
                 string privateKeyFileName = PrivateKeyFilename(rsa);
+                if (string.IsNullOrEmpty(privateKeyFileName))
+                    return null;
                 var privateKeyFileInfo = new FileInfo(privateKeyFileName);
 
                 return !privateKeyFileInfo.Exists ? null : privateKeyFileInfo;
@@ -215,7 +225,7 @@ namespace zalreTro.Setup.Utils.WCF
             {
                 FileSecurity fSecurity = File.GetAccessControl(privateKeyFileInfo.FullName);
                 var nAccount = new NTAccount(user);
-                var rule = new FileSystemAccessRule(nAccount, FileSystemRights.Read, InheritanceFlags.None, PropagationFlags.InheritOnly, AccessControlType.Allow);
+                var rule = new FileSystemAccessRule(nAccount, FileSystemRights.Read, InheritanceFlags.None, PropagationFlags.None, AccessControlType.Allow);
                 fSecurity.AddAccessRule(rule);
                 File.SetAccessControl(privateKeyFileInfo.FullName, fSecurity);
             }
@@ -256,9 +266,9 @@ namespace zalreTro.Setup.Utils.WCF
                 }
                 return Path.Combine(folderPath, keyFileName);
             }
-            catch (CryptographicException ce)
+            catch (CryptographicException)
             {
-                return ce.Message;
+                return string.Empty;
             }
         }
 
@@ -296,6 +306,8 @@ namespace zalreTro.Setup.Utils.WCF
             {
                 X509Store store = new X509Store(storeName, storeLocation);
                 store.Open(OpenFlags.ReadWrite);
+                try
+                {
                 RSACryptoServiceProvider key = cert.PrivateKey as RSACryptoServiceProvider;
                 RSACryptoServiceProvider NewKeys = null;
 
@@ -322,7 +334,11 @@ namespace zalreTro.Setup.Utils.WCF
                 }
 
                 store.Add(cert);
-                store.Close();
+                }
+                finally
+                {
+                    store.Close();
+                }
                 result = true;
             }
             return result;
