@@ -75,7 +75,8 @@ namespace DevExpress.Xpo.Helpers {
 	public class MemeberAccessOperator : RefCompiler {
 		MemberExpression e;
 		Func<object, object> expression;
-		public MemeberAccessOperator(XPDictionary dictionary, MemberExpression expression) {
+		public MemeberAccessOperator(XPDictionary dictionary, MemberExpression expression)
+			: base(dictionary) {
 			this.e = (MemberExpression)(expression);
 		}
 		public MemeberAccessOperator() {
