@@ -67,10 +67,12 @@ namespace DevExpress.Xpo {
 		static readonly Dictionary<Type, QueryProviderEx.CreateQueryHandler> createQueryMethods = new Dictionary<Type, QueryProviderEx.CreateQueryHandler>();
 		static QueryProviderEx.CreateQueryHandler GetCreateQueryMethod(Type type) {
 			QueryProviderEx.CreateQueryHandler result;
-			if(!createQueryMethods.TryGetValue(type, out result)) {
-				MethodInfo mi = typeof(QueryProviderEx).GetMethod("CreateQuery").MakeGenericMethod(type);
-				result = (QueryProviderEx.CreateQueryHandler)Delegate.CreateDelegate(typeof(QueryProviderEx.CreateQueryHandler), mi);
-				createQueryMethods[type] = result;
+			lock(createQueryMethods) {
+				if(!createQueryMethods.TryGetValue(type, out result)) {
+					MethodInfo mi = typeof(QueryProviderEx).GetMethod("CreateQuery").MakeGenericMethod(type);
+					result = (QueryProviderEx.CreateQueryHandler)Delegate.CreateDelegate(typeof(QueryProviderEx.CreateQueryHandler), mi);
+					createQueryMethods[type] = result;
+				}
 			}
 			return result;
 		}
