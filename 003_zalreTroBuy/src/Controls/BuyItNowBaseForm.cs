@@ -77,6 +77,7 @@ namespace zalreTro.Buy.Controls
             this.Load += new EventHandler(BidFormLoad);
             this.timerUpdater.Tick += new EventHandler(BidFormTimerTask);
             Thesaurus.CultureChanged += new ThesaurusEventHandler(OnLocaleChanged);
+            Disposed += delegate { Thesaurus.CultureChanged -= new ThesaurusEventHandler(OnLocaleChanged); };
         }
 
         #region Properties

@@ -24,6 +24,7 @@ namespace zalreTro.Buy.Controls
         private void Construct()
         {
             Thesaurus.CultureChanged += OnCultureChanged;
+            Disposed += delegate { Thesaurus.CultureChanged -= OnCultureChanged; };
             this.Load += OnLoad;
             this.btnOK.Click += OnOK;
             this.btnCancel.Click += OnCancel;

@@ -67,6 +67,7 @@ namespace zalreTro.Buy.Controls
             this.Shown += new EventHandler(WatchForm_Shown);
             this.timer.Tick += new EventHandler(Timer_Tick);
             Thesaurus.CultureChanged += new ThesaurusEventHandler(LocalizationChanged);
+            Disposed += delegate { Thesaurus.CultureChanged -= new ThesaurusEventHandler(LocalizationChanged); };
         }
 
 

@@ -29,7 +29,8 @@ namespace zalreTro.GUI.Controls.AppControls
             Icon = Resources.IconApplication;
             
             UpdateUI();
-            Thesaurus.CultureChanged += e => UpdateUI();
+            Thesaurus.CultureChanged += Thesaurus_CultureChanged;
+            Disposed += (s, e) => { Thesaurus.CultureChanged -= Thesaurus_CultureChanged; };
 
 
 
@@ -76,6 +77,11 @@ namespace zalreTro.GUI.Controls.AppControls
             buttonRemove.Enabled = bs.Count > 0;
             buttonAdd.Enabled = false;
 
+        }
+
+        private void Thesaurus_CultureChanged(EventArgs e)
+        {
+            UpdateUI();
         }
 
         /// <summary>

@@ -27,6 +27,7 @@ namespace zalreTro.Setup
         public MainForm()
         {
             Thesaurus.CultureChanged += OnCultureChanged;
+            Disposed += delegate { Thesaurus.CultureChanged -= OnCultureChanged; };
             InitializeComponent();
             this.defaultLookAndFeel1.LookAndFeel.SkinName = "Office 2010 Silver";
             Initialize();

@@ -19,6 +19,7 @@ namespace zalreTro.Setup.Controls
         {
             InitializeComponent();
             Thesaurus.CultureChanged += OnCultureChanged;
+            Disposed += delegate { Thesaurus.CultureChanged -= OnCultureChanged; };
         }
 
         /// <summary>Create a link on the desktop</summary>

@@ -42,6 +42,7 @@ namespace zalreTro.Setup.Controls {
         public WelcomeControl() {
             
             Thesaurus.CultureChanged += OnCultureChanged;
+            Disposed += delegate { Thesaurus.CultureChanged -= OnCultureChanged; };
 
             InitializeComponent();
         }
