@@ -71,11 +71,12 @@ namespace zalreTro.eBay.Utils
             request.ContentLength = length;
 
             // Write post to body
-            Stream sout = request.GetRequestStream();
-            sout.Write(postHeaderbytes, 0, postHeaderbytes.Length);
-            sout.Write(image, 0, image.Length);
-            sout.Write(postTrailerbytes, 0, postTrailerbytes.Length);
-            sout.Close();
+            using (Stream sout = request.GetRequestStream())
+            {
+                sout.Write(postHeaderbytes, 0, postHeaderbytes.Length);
+                sout.Write(image, 0, image.Length);
+                sout.Write(postTrailerbytes, 0, postTrailerbytes.Length);
+            }
 
             // Get response
             try
@@ -98,6 +99,8 @@ namespace zalreTro.eBay.Utils
             }
             catch (Exception ex)
             {
+                if (response != null)
+                    response.Close();
                 ExceptionHandler.Handle(ex);
                 throw;
             }
