@@ -314,8 +314,9 @@ namespace zalreTro.GUI.Controls.AppControls
 
         private void SaveSettings()
         {
-            LocalUserSettings.Default.WindowLocation = Location;
-            LocalUserSettings.Default.WindowSize = Size;
+            var bounds = WindowState == FormWindowState.Normal ? Bounds : RestoreBounds;
+            LocalUserSettings.Default.WindowLocation = bounds.Location;
+            LocalUserSettings.Default.WindowSize = bounds.Size;
             LocalUserSettings.Default.WindowState = WindowState;
             LocalUserSettings.Default.SelectedLanguage = Thesaurus.CurrentApplicationCulture.Name;
             // AppContext.SelectedSite must be set by now; its Name is read without a null check.
