@@ -85,5 +85,36 @@ namespace zalreTro.Tests
             Assert.Contains("LoginForm", opened);
             Assert.True(empty.Count == 0, string.Join(" ", empty));
         }
+
+        private static int Subscribers(Type thesaurus)
+        {
+            var handlers = (Delegate)thesaurus.GetField("CultureChanged", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return handlers == null ? 0 : handlers.GetInvocationList().Length;
+        }
+
+        // A closed screen leaves the language switch: a handler left behind keeps the screen alive and updates its
+        // disposed controls at the next switch.
+        [Fact]
+        public void ClosedScreens_LeaveTheLanguageSwitch()
+        {
+            var screens = new[]
+            {
+                typeof(zalreTro.GUI.Controls.AppControls.BlackListForm), typeof(zalreTro.GUI.Controls.AppControls.FavouriteListForm),
+                typeof(zalreTro.Buy.Controls.IconHelpForm), typeof(zalreTro.Buy.Controls.BuyTreeControl),
+                typeof(zalreTro.Buy.Controls.ShippingDetailsControl), typeof(zalreTro.Buy.Controls.WatchForm),
+                typeof(zalreTro.Buy.Controls.BuyItNowForm), typeof(zalreTro.Setup.MainForm),
+                typeof(zalreTro.Setup.Controls.WelcomeControl), typeof(zalreTro.Setup.Controls.ProgressControl),
+            };
+            var left = new List<string>();
+            foreach (Type type in screens)
+            {
+                Type thesaurus = type.Assembly == typeof(zalreTro.Setup.MainForm).Assembly ? typeof(zalreTro.Setup.Localization.Thesaurus) : typeof(zalreTro.Forms.Localization.Thesaurus);
+                int before = Subscribers(thesaurus);
+                SetupTests.AllowAnotherMainForm();
+                ((Control)Activator.CreateInstance(type)).Dispose();
+                if (Subscribers(thesaurus) != before) left.Add(type.Name);
+            }
+            Assert.Empty(left);
+        }
     }
 }

@@ -95,6 +95,40 @@ namespace zalreTro.Tests
             }
         }
 
+        // Without its bundle beside it the install fails: Finish then only closes, and the program is not
+        // registered as installed.
+        [Fact]
+        public void Wizard_WithoutItsBundle_DoesNotRegisterTheProgramAsInstalled()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "setup-test-" + Guid.NewGuid().ToString("N"));
+            zalreTro.Setup.Utils.UninstallInfo.InstallPath = folder;
+            string bundle = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bundle.dat");
+            File.Move(bundle, bundle + ".away");
+            try
+            {
+                using (var form = NewMainForm())
+                {
+                    var next = Find<SimpleButton>(form, "simpleButtonNext");
+                    var finish = Find<SimpleButton>(form, "simpleButtonInstall");
+                    next.PerformClick();
+                    next.PerformClick();
+                    Click(Find<CheckEdit>(form, "checkBoxAccept"));
+                    next.PerformClick();
+                    typeof(zalreTro.Setup.MainForm).GetMethod("Install", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+                    WaitFor(() => finish.Enabled);
+                    Find<CheckEdit>(form, "checkStartApplication").Checked = false;
+                    finish.PerformClick();
+                    Application.DoEvents();
+                }
+                Assert.False(zalreTro.Setup.Utils.UninstallInfo.IsApplicationInstalled());
+            }
+            finally
+            {
+                File.Move(bundle + ".away", bundle);
+                if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            }
+        }
+
         internal static T Find<T>(Control root, string name) where T : Control
         {
             return (T)root.Controls.Find(name, true)[0];
