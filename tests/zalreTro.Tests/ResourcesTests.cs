@@ -10,7 +10,7 @@ using Xunit;
 namespace zalreTro.Tests
 {
     /// <summary>
-    /// The resources the screens read (issue 11): every form and control of 001, 003 and 007 that can be created
+    /// The resources the screens read: every form and control of 001, 003 and 007 that can be created
     /// opens without a missing-resource exception and shows a text in each label and button. Creation refused by a
     /// licence check is the only failure allowed.
     /// </summary>
