@@ -46,14 +46,14 @@ namespace zalreTro.Buy.Controls
         private ImageList imageListReceivedFeedbackStatus;
         private ImageList imageListReceivedItemStatus;
 
-        // The item list columns (BuyAuctionControl.4 names them).
+        // The item list columns (BuyAuctionControl.UpdateUI names them).
         private GridColumn bColWatch, colItemKind, colPhotoName, colTitle, colPrice, colBuyItNowPrice, colBids, colYourMaxBid,
             colOverallPrice, colShippingCost, colQuantity, colSaleDate, colPaidTime, colShippedDate, colReceivedDate,
             colShip, colPaid, colRcvFb, colLftFb, colEndPrice, colQtyPurchased, colListingType, colMessageStatus, colSelSellerRatingStar;
         private LayoutViewColumn colMsgListTitle, colMsgListPhotoName, colMsgListPrice, colMsgListBuyItNow, colMsgListTimeLeft,
             colMsgListSellerName, colMsgListShippingCost;
 
-        // BuyAuctionControl.2 switches its own column set (of another design: its names match no item field)
+        // BuyAuctionControl.Views switches its own column set (of another design: its names match no item field)
         // on its own view; the list shows the columns above.
         private GridView viewControl;
         private GridColumn colIDstring, colViewItem, colPosition, colPhisicalSort, colSoldWithBestOffer, colSubscrYN, colDaysItem,
