@@ -56,7 +56,7 @@ namespace zalreTro.Buy.Controls
         {
             ColumnView focusedView = (ColumnView)grid.FocusedView;
             int dataSourceIndex = focusedView.GetDataSourceRowIndex(focusedView.FocusedRowHandle);
-            int rowHandle = efIoxMfMVj.GetRowHandle(dataSourceIndex);
+            int rowHandle = gridView.GetRowHandle(dataSourceIndex);
             DisplayBuyItem selectedItem = (DisplayBuyItem)grid.FocusedView.GetRow(rowHandle);
 
             Clipboard.SetText(selectedItem.Title);
@@ -66,7 +66,7 @@ namespace zalreTro.Buy.Controls
         {
             ColumnView focusedView = (ColumnView)grid.FocusedView;
             int dataSourceIndex = focusedView.GetDataSourceRowIndex(focusedView.FocusedRowHandle);
-            int rowHandle = efIoxMfMVj.GetRowHandle(dataSourceIndex);
+            int rowHandle = gridView.GetRowHandle(dataSourceIndex);
             DisplayBuyItem selectedItem = (DisplayBuyItem)grid.FocusedView.GetRow(rowHandle);
 
             Clipboard.SetText(selectedItem.SellerID);
@@ -76,7 +76,7 @@ namespace zalreTro.Buy.Controls
         {
             ColumnView focusedView = (ColumnView)grid.FocusedView;
             int dataSourceIndex = focusedView.GetDataSourceRowIndex(focusedView.FocusedRowHandle);
-            int rowHandle = efIoxMfMVj.GetRowHandle(dataSourceIndex);
+            int rowHandle = gridView.GetRowHandle(dataSourceIndex);
             DisplayBuyItem selectedItem = (DisplayBuyItem)grid.FocusedView.GetRow(rowHandle);
 
             string userName = selectedItem.SellerID;
@@ -119,7 +119,7 @@ namespace zalreTro.Buy.Controls
         {
             ColumnView focusedView = (ColumnView)grid.FocusedView;
             int dataSourceIndex = focusedView.GetDataSourceRowIndex(focusedView.FocusedRowHandle);
-            int rowHandle = efIoxMfMVj.GetRowHandle(dataSourceIndex);
+            int rowHandle = gridView.GetRowHandle(dataSourceIndex);
             DisplayBuyItem selectedItem = (DisplayBuyItem)grid.FocusedView.GetRow(rowHandle);
 
             string userName = selectedItem.SellerID;

@@ -59,10 +59,10 @@ namespace zalreTro.Buy.Controls
                 }
             }
             IOrderedEnumerable<KeyValuePair<DateTime, double>> ordered = totals.OrderBy(x => x.Key);
-            e284TBgcFw.Series[0].Points.Clear();
+            chartByDay.Series[0].Points.Clear();
             foreach (KeyValuePair<DateTime, double> pair in ordered)
             {
-                e284TBgcFw.Series[0].Points.Add(new SeriesPoint(pair.Key.ToString(""), new double[] { pair.Value }));
+                chartByDay.Series[0].Points.Add(new SeriesPoint(pair.Key.ToString(""), new double[] { pair.Value }));
             }
         }
 
@@ -86,10 +86,10 @@ namespace zalreTro.Buy.Controls
                 }
             }
             IOrderedEnumerable<KeyValuePair<DateTime, double>> ordered = totals.OrderBy(x => x.Key);
-            eLUCZiX7Hw.Series[0].Points.Clear();
+            chartByMonth.Series[0].Points.Clear();
             foreach (KeyValuePair<DateTime, double> pair in ordered)
             {
-                eLUCZiX7Hw.Series[0].Points.Add(new SeriesPoint(pair.Key.ToString(""), new double[] { pair.Value }));
+                chartByMonth.Series[0].Points.Add(new SeriesPoint(pair.Key.ToString(""), new double[] { pair.Value }));
             }
         }
 
@@ -108,10 +108,10 @@ namespace zalreTro.Buy.Controls
                     convertedTotal += item.ConvertedTotalPrice.Value;
                 }
             }
-            epZorjluT0 = total;
-            eneoZJLeo7 = convertedTotal;
-            ex0oSLwMUr = items.Count;
-            e284TBgcFw.Titles[1].Text = eLUCZiX7Hw.Titles[1].Text = string.Format(Locale.BuyItemControl_buyTotalInfo, items.Count, AppContext.ConvertCurrency, convertedTotal);
+            totalPrice = total;
+            convertedTotalPrice = convertedTotal;
+            totalItemCount = items.Count;
+            chartByDay.Titles[1].Text = chartByMonth.Titles[1].Text = string.Format(Locale.BuyItemControl_buyTotalInfo, items.Count, AppContext.ConvertCurrency, convertedTotal);
         }
 
         private void UpdateItemOpened()
@@ -119,7 +119,7 @@ namespace zalreTro.Buy.Controls
             if ((this.SelectedItem is not null) && (this.SelectedItem.ItemViewed == ItemViewType.Unread))
             {
                 this.SelectedItem.ItemViewed = ItemViewType.Read;
-                this.eSSol5PLpg.ResetCurrentItem();
+                this.bindingSourceItems.ResetCurrentItem();
                 grid.FocusedView.UpdateCurrentRow();
             }
         }
@@ -129,15 +129,15 @@ namespace zalreTro.Buy.Controls
             if (SelectedItem is not null)
             {
                 SelectedItem.ItemViewed = ItemViewType.Preview;
-                this.eSSol5PLpg.ResetCurrentItem();
+                this.bindingSourceItems.ResetCurrentItem();
                 grid.FocusedView.UpdateCurrentRow();
             }
         }
 
         public DisplayBuyItem SelectedItem
         {
-            get { return eqrCS8msA0; }
-            private set { eqrCS8msA0 = value; }
+            get { return selectedBuyItem; }
+            private set { selectedBuyItem = value; }
         }
 
         private void ViewItemDetail(AuctionViewControl detail = null)
@@ -183,9 +183,9 @@ namespace zalreTro.Buy.Controls
                     detail.UpdateControl(displayItem);
                     return;
                 }
-                eF0omFDjrF.FullViewAuctionControl -= new FullViewAuctionControlEventHandler(detail_FullViewAuctionControl);
-                eF0omFDjrF.FullViewAuctionControl += new FullViewAuctionControlEventHandler(detail_FullViewAuctionControl);
-                eF0omFDjrF.UpdateControl(displayItem);
+                auctionViewControl.FullViewAuctionControl -= new FullViewAuctionControlEventHandler(detail_FullViewAuctionControl);
+                auctionViewControl.FullViewAuctionControl += new FullViewAuctionControlEventHandler(detail_FullViewAuctionControl);
+                auctionViewControl.UpdateControl(displayItem);
                 return;
             }
             ShowDetailPanel = false;
@@ -198,18 +198,18 @@ namespace zalreTro.Buy.Controls
 
         private void grid_EmbeddedNavigator_MouseDown(object sender, MouseEventArgs e)
         {
-            e3LopeYADa = e.Button;
+            pressedMouseButton = e.Button;
         }
 
         private void gridView_DoubleClick(object sender, EventArgs e)
         {
-            GridHitInfo gridHitInfo = efIoxMfMVj.CalcHitInfo(grid.PointToClient(Control.MousePosition));
-            LayoutViewHitInfo layoutHitInfo = ea1oRbUkpX.CalcHitInfo(grid.PointToClient(Control.MousePosition));
+            GridHitInfo gridHitInfo = gridView.CalcHitInfo(grid.PointToClient(Control.MousePosition));
+            LayoutViewHitInfo layoutHitInfo = layoutView.CalcHitInfo(grid.PointToClient(Control.MousePosition));
             if (!gridHitInfo.InRow && !layoutHitInfo.InCard)
             {
                 return;
             }
-            if (e3LopeYADa != MouseButtons.Left)
+            if (pressedMouseButton != MouseButtons.Left)
             {
                 return;
             }
@@ -288,7 +288,7 @@ namespace zalreTro.Buy.Controls
             }
             menu.Items.Clear();
             MenuItemShowDetails.Visibility = MenuItemShowMessagesInDetails.Visibility = MenuItemCopyItemTitleToClipboard.Visibility = MenuItemCopySellerNameToClipboard.Visibility = MenuItemAddSellerToBlackList.Visibility = MenuItemAddSellerToFavouriteList.Visibility = BarItemVisibility.Never;
-            evW4LQbwSd.BeginUpdate();
+            itemPopupMenu.BeginUpdate();
             if (SelectedItem != null && AppContext.CurrentAccount != null)
             {
                 if (e.HitInfo.Column == colTitle)
@@ -311,51 +311,51 @@ namespace zalreTro.Buy.Controls
                     }
                 }
             }
-            evW4LQbwSd.EndUpdate();
-            evW4LQbwSd.ShowPopup(grid.PointToScreen(e.Point));
+            itemPopupMenu.EndUpdate();
+            itemPopupMenu.ShowPopup(grid.PointToScreen(e.Point));
         }
         public BarButtonItem MenuItemShowDetails
         {
-            get { return eWTCmRxPMK; }
-            private set { eWTCmRxPMK = value; }
+            get { return menuItemShowDetails; }
+            private set { menuItemShowDetails = value; }
         }
         public BarButtonItem MenuItemShowMessagesInDetails
         {
-            get { return em1Cq9o7so; }
-            private set { em1Cq9o7so = value; }
+            get { return menuItemShowMessagesInDetails; }
+            private set { menuItemShowMessagesInDetails = value; }
         }
 
         public BarButtonItem MenuItemCopyItemTitleToClipboard
         {
-            get { return eKQCNaBLrs; }
-            private set { eKQCNaBLrs = value; }
+            get { return menuItemCopyItemTitleToClipboard; }
+            private set { menuItemCopyItemTitleToClipboard = value; }
         }
         public BarButtonItem MenuItemCopySellerNameToClipboard
         {
-            get { return eISCQOqci8; }
-            private set { eISCQOqci8 = value; }
+            get { return menuItemCopySellerNameToClipboard; }
+            private set { menuItemCopySellerNameToClipboard = value; }
         }
 
         public BarButtonItem MenuItemAddSellerToBlackList
         {
-            get { return eH1CLQ9CR3; }
-            private set { eH1CLQ9CR3 = value; }
+            get { return menuItemAddSellerToBlackList; }
+            private set { menuItemAddSellerToBlackList = value; }
         }
         public BarButtonItem MenuItemAddSellerToFavouriteList
         {
-            get { return eRpCd7mZ8M; }
-            private set { eRpCd7mZ8M = value; }
+            get { return menuItemAddSellerToFavouriteList; }
+            private set { menuItemAddSellerToFavouriteList = value; }
         }
         private void AuctionViewControl_Resize(object sender, EventArgs e)
         {
             eUSo0ZsNAE.Width = (this.Width - eGYon4MVu8.Width) / 2;
-            e6uo97v0Vn.Left = eEKoynWyFr.Width - 4 - e6uo97v0Vn.Width;
-            e6uo97v0Vn.Top = (eEKoynWyFr.Height - e6uo97v0Vn.Height) / 2;
+            zoomTrackBar.Left = panelTopBar.Width - 4 - zoomTrackBar.Width;
+            zoomTrackBar.Top = (panelTopBar.Height - zoomTrackBar.Height) / 2;
         }
 
         private void trackBarControl1_EditValueChanged(object sender, EventArgs e)
         {
-            eGmojEX90W.CustomHeight = e6uo97v0Vn.Value;
+            repositoryItemPhotoEdit.CustomHeight = zoomTrackBar.Value;
         }
 
         private void DisplayModeButton_CheckedChanged(object sender, EventArgs e)
@@ -364,19 +364,19 @@ namespace zalreTro.Buy.Controls
             int rowHandle = -1;
             ColumnView view = (ColumnView)grid.FocusedView;
             dataSourceIndex = view.GetDataSourceRowIndex(view.FocusedRowHandle);
-            e6uo97v0Vn.Visible = false;
-            if (e1VouEe6kT.Checked)
+            zoomTrackBar.Visible = false;
+            if (checkCardView.Checked)
             {
-                grid.MainView = ea1oRbUkpX;
-                rowHandle = ea1oRbUkpX.GetRowHandle(dataSourceIndex);
-                ea1oRbUkpX.FocusedRowHandle = rowHandle;
+                grid.MainView = layoutView;
+                rowHandle = layoutView.GetRowHandle(dataSourceIndex);
+                layoutView.FocusedRowHandle = rowHandle;
                 return;
             }
-            if (eMnotF1X6H.Checked)
+            if (checkGridView.Checked)
             {
-                grid.MainView = efIoxMfMVj;
-                rowHandle = efIoxMfMVj.GetRowHandle(dataSourceIndex);
-                efIoxMfMVj.FocusedRowHandle = rowHandle;
+                grid.MainView = gridView;
+                rowHandle = gridView.GetRowHandle(dataSourceIndex);
+                gridView.FocusedRowHandle = rowHandle;
             }
         }
         #endregion
@@ -427,7 +427,7 @@ namespace zalreTro.Buy.Controls
                     {
                         item.ItemViewed = ItemViewType.Read;
                     }
-                    eSSol5PLpg.ResetItem(efIoxMfMVj.GetDataSourceRowIndex(rowHandle));
+                    bindingSourceItems.ResetItem(gridView.GetDataSourceRowIndex(rowHandle));
                     return;
                 }
             }
@@ -437,10 +437,10 @@ namespace zalreTro.Buy.Controls
         {
             if (ViewMode == BuyAuctionControlViewMode.Searches && SelectedItem != null)
             {
-                if (eD1oCHoqJI != null)
+                if (lookItemId != null)
                 {
-                    SetLookItem(eD1oCHoqJI);
-                    eD1oCHoqJI = null;
+                    SetLookItem(lookItemId);
+                    lookItemId = null;
                 }
                 UpdateItemOpened();
                 if (zalreTro.Forms.Properties.LocalUserSettings.Default.ShowDetailInForm)
@@ -459,7 +459,7 @@ namespace zalreTro.Buy.Controls
                 else
                 {
                     ShowDetailPanel = true;
-                    eD1oCHoqJI = SelectedItem.ItemId;
+                    lookItemId = SelectedItem.ItemId;
                     ViewItemDetail(null);
                 }
                 UpdateItemPreviewed();
@@ -468,7 +468,7 @@ namespace zalreTro.Buy.Controls
 
         public void ShowItemRelatedMessagesTab()
         {
-            this.eF0omFDjrF.SwitchToMessagesTab();
+            this.auctionViewControl.SwitchToMessagesTab();
         }
 
         private void grid_MainView_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
@@ -552,8 +552,8 @@ namespace zalreTro.Buy.Controls
 
         private void grid_CustomDrawEmptyForeground(object sender, DevExpress.XtraGrid.Views.Base.CustomDrawEventArgs e)
         {
-            SizeF size = e.Graphics.MeasureString(Locale.BuyItemControl_NoItems, e0vo4UB5Lw.Font);
-            e.Graphics.DrawString(Locale.BuyItemControl_NoItems, e0vo4UB5Lw.Font, e0vo4UB5Lw.GetForeBrush(e.Cache), (grid.Size.Width - size.Width) / 2f, (grid.Size.Height - size.Height) / 2f);
+            SizeF size = e.Graphics.MeasureString(Locale.BuyItemControl_NoItems, emptyTextAppearance.Font);
+            e.Graphics.DrawString(Locale.BuyItemControl_NoItems, emptyTextAppearance.Font, emptyTextAppearance.GetForeBrush(e.Cache), (grid.Size.Width - size.Width) / 2f, (grid.Size.Height - size.Height) / 2f);
         }
     }
 }

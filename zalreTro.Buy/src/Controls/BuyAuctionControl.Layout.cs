@@ -21,20 +21,20 @@ namespace zalreTro.Buy.Controls
     // product's design, so the controls the other parts of this class use are created here.
     public partial class BuyAuctionControl
     {
-        private double epZorjluT0;
-        private double eneoZJLeo7;
-        private int ex0oSLwMUr;
-        private string eD1oCHoqJI;
-        private PanelControl eEKoynWyFr;
+        private double totalPrice;
+        private double convertedTotalPrice;
+        private int totalItemCount;
+        private string lookItemId;
+        private PanelControl panelTopBar;
         private PanelControl eGYon4MVu8;
         private PanelControl eUSo0ZsNAE;
-        private AppearanceObject e0vo4UB5Lw;
-        private BarButtonItem eWTCmRxPMK;
-        private BarButtonItem em1Cq9o7so;
-        private BarButtonItem eKQCNaBLrs;
-        private BarButtonItem eISCQOqci8;
-        private BarButtonItem eH1CLQ9CR3;
-        private BarButtonItem eRpCd7mZ8M;
+        private AppearanceObject emptyTextAppearance;
+        private BarButtonItem menuItemShowDetails;
+        private BarButtonItem menuItemShowMessagesInDetails;
+        private BarButtonItem menuItemCopyItemTitleToClipboard;
+        private BarButtonItem menuItemCopySellerNameToClipboard;
+        private BarButtonItem menuItemAddSellerToBlackList;
+        private BarButtonItem menuItemAddSellerToFavouriteList;
         private PanelControl ctrlSearchParamsEbayItemsKind;
 
         private ImageList imageListItemViewed;
@@ -72,19 +72,19 @@ namespace zalreTro.Buy.Controls
             ExtendContextMenu();
             InitializeDataAcessSection();
 
-            eSSol5PLpg.CurrentChanged += bindingSourceItems_CurrentChanged;
-            efIoxMfMVj.DoubleClick += gridView_DoubleClick;
-            ea1oRbUkpX.DoubleClick += gridView_DoubleClick;
-            efIoxMfMVj.KeyDown += gridView_KeyDown;
-            ea1oRbUkpX.KeyDown += gridView_KeyDown;
-            efIoxMfMVj.MouseDown += grid_EmbeddedNavigator_MouseDown;
-            efIoxMfMVj.PopupMenuShowing += gridView_PopupMenuShowing;
-            efIoxMfMVj.CustomColumnDisplayText += grid_MainView_CustomColumnDisplayText;
-            ea1oRbUkpX.CustomColumnDisplayText += grid_MainView_CustomColumnDisplayText;
-            efIoxMfMVj.CustomDrawEmptyForeground += grid_CustomDrawEmptyForeground;
-            e6uo97v0Vn.EditValueChanged += trackBarControl1_EditValueChanged;
-            eMnotF1X6H.CheckedChanged += DisplayModeButton_CheckedChanged;
-            e1VouEe6kT.CheckedChanged += DisplayModeButton_CheckedChanged;
+            bindingSourceItems.CurrentChanged += bindingSourceItems_CurrentChanged;
+            gridView.DoubleClick += gridView_DoubleClick;
+            layoutView.DoubleClick += gridView_DoubleClick;
+            gridView.KeyDown += gridView_KeyDown;
+            layoutView.KeyDown += gridView_KeyDown;
+            gridView.MouseDown += grid_EmbeddedNavigator_MouseDown;
+            gridView.PopupMenuShowing += gridView_PopupMenuShowing;
+            gridView.CustomColumnDisplayText += grid_MainView_CustomColumnDisplayText;
+            layoutView.CustomColumnDisplayText += grid_MainView_CustomColumnDisplayText;
+            gridView.CustomDrawEmptyForeground += grid_CustomDrawEmptyForeground;
+            zoomTrackBar.EditValueChanged += trackBarControl1_EditValueChanged;
+            checkGridView.CheckedChanged += DisplayModeButton_CheckedChanged;
+            checkCardView.CheckedChanged += DisplayModeButton_CheckedChanged;
             this.Resize += AuctionViewControl_Resize;
 
             Thesaurus.CultureChanged += viewControl_Changed_1;
@@ -125,13 +125,13 @@ namespace zalreTro.Buy.Controls
         private void InitializeComponent()
         {
             this.components = new Container();
-            this.eSSol5PLpg = new BindingSource(this.components);
+            this.bindingSourceItems = new BindingSource(this.components);
             this.m_toolTipController = new ToolTipController(this.components);
             this.mgrContextMenus = new BarManager(this.components);
-            this.evW4LQbwSd = new PopupMenu(this.components);
-            this.evW4LQbwSd.Manager = this.mgrContextMenus;
+            this.itemPopupMenu = new PopupMenu(this.components);
+            this.itemPopupMenu.Manager = this.mgrContextMenus;
             this.mgrContextMenus.Form = this;
-            this.e0vo4UB5Lw = new AppearanceObject();
+            this.emptyTextAppearance = new AppearanceObject();
             this.il4 = new ImageList(this.components);
             this.imageListItemViewed = new ImageList(this.components);
             this.imageListItemType = new ImageList(this.components);
@@ -143,7 +143,7 @@ namespace zalreTro.Buy.Controls
             this.imageListReceivedItemStatus = new ImageList(this.components);
 
             this.repositoryItemPictureEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
-            this.eGmojEX90W = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
+            this.repositoryItemPhotoEdit = new DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit();
             this.repImageComboBox1 = new DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox();
             this.ripBinButtonEdit = new DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit();
 
@@ -152,58 +152,58 @@ namespace zalreTro.Buy.Controls
             this.grid.Dock = DockStyle.Fill;
             this.grid.Name = "grid";
             this.grid.ToolTipController = this.m_toolTipController;
-            this.grid.DataSource = this.eSSol5PLpg;
+            this.grid.DataSource = this.bindingSourceItems;
             this.grid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
-                this.repositoryItemPictureEdit1, this.eGmojEX90W, this.repImageComboBox1, this.ripBinButtonEdit });
-            this.efIoxMfMVj = new GridView();
-            this.ea1oRbUkpX = new LayoutView();
+                this.repositoryItemPictureEdit1, this.repositoryItemPhotoEdit, this.repImageComboBox1, this.ripBinButtonEdit });
+            this.gridView = new GridView();
+            this.layoutView = new LayoutView();
             this.viewControl = new GridView();
-            this.grid.MainView = this.efIoxMfMVj;
-            this.grid.ViewCollection.AddRange(new BaseView[] { this.efIoxMfMVj, this.ea1oRbUkpX, this.viewControl });
+            this.grid.MainView = this.gridView;
+            this.grid.ViewCollection.AddRange(new BaseView[] { this.gridView, this.layoutView, this.viewControl });
 
-            this.bColWatch = NewColumn(efIoxMfMVj, "bColWatch", "ItemViewed");
+            this.bColWatch = NewColumn(gridView, "bColWatch", "ItemViewed");
             this.bColWatch.ColumnEdit = this.repositoryItemPictureEdit1;
-            this.colItemKind = NewColumn(efIoxMfMVj, "colItemKind", "ItemKind");
-            this.colMessageStatus = NewColumn(efIoxMfMVj, "colMessageStatus", "HasUnreadMessages");
-            this.colPhotoName = NewColumn(efIoxMfMVj, "colPhotoName", "Image");
-            this.colPhotoName.ColumnEdit = this.eGmojEX90W;
-            this.colTitle = NewColumn(efIoxMfMVj, "colTitle", "Title");
-            this.colPrice = NewColumn(efIoxMfMVj, "colPrice", "CurrentPrice");
-            this.colBuyItNowPrice = NewColumn(efIoxMfMVj, "colBuyItNowPrice", "BuyNowPrice");
-            this.colBids = NewColumn(efIoxMfMVj, "colBids", "BidCount");
-            this.colYourMaxBid = NewColumn(efIoxMfMVj, "colYourMaxBid", "MaxBid");
-            this.colShippingCost = NewColumn(efIoxMfMVj, "colShippingCost", "ShippingCost");
-            this.colOverallPrice = NewColumn(efIoxMfMVj, "colOverallPrice", "TotalPrice");
-            this.colEndPrice = NewColumn(efIoxMfMVj, "colEndPrice", "EndPrice");
-            this.colTimeLeft = NewColumn(efIoxMfMVj, "colTimeLeft", "TimeLeft");
-            this.colSellerId = NewColumn(efIoxMfMVj, "colSellerId", "SellerID");
+            this.colItemKind = NewColumn(gridView, "colItemKind", "ItemKind");
+            this.colMessageStatus = NewColumn(gridView, "colMessageStatus", "HasUnreadMessages");
+            this.colPhotoName = NewColumn(gridView, "colPhotoName", "Image");
+            this.colPhotoName.ColumnEdit = this.repositoryItemPhotoEdit;
+            this.colTitle = NewColumn(gridView, "colTitle", "Title");
+            this.colPrice = NewColumn(gridView, "colPrice", "CurrentPrice");
+            this.colBuyItNowPrice = NewColumn(gridView, "colBuyItNowPrice", "BuyNowPrice");
+            this.colBids = NewColumn(gridView, "colBids", "BidCount");
+            this.colYourMaxBid = NewColumn(gridView, "colYourMaxBid", "MaxBid");
+            this.colShippingCost = NewColumn(gridView, "colShippingCost", "ShippingCost");
+            this.colOverallPrice = NewColumn(gridView, "colOverallPrice", "TotalPrice");
+            this.colEndPrice = NewColumn(gridView, "colEndPrice", "EndPrice");
+            this.colTimeLeft = NewColumn(gridView, "colTimeLeft", "TimeLeft");
+            this.colSellerId = NewColumn(gridView, "colSellerId", "SellerID");
             this.colSellerId.ColumnEdit = this.ripBinButtonEdit;
-            this.colSelSellerRatingStar = NewColumn(efIoxMfMVj, "colSelSellerRatingStar", "SellerFeedbackScore");
-            this.colQuantity = NewColumn(efIoxMfMVj, "colQuantity", "Quantity");
-            this.colQtyPurchased = NewColumn(efIoxMfMVj, "colQtyPurchased", "QuantityPurchased");
-            this.colListingType = NewColumn(efIoxMfMVj, "colListingType", "ItemListingType");
-            this.colSaleDate = NewColumn(efIoxMfMVj, "colSaleDate", "SaleDate");
-            this.colPaidTime = NewColumn(efIoxMfMVj, "colPaidTime", "PaidTime");
-            this.colShippedDate = NewColumn(efIoxMfMVj, "colShippedDate", "ShippedDate");
-            this.colReceivedDate = NewColumn(efIoxMfMVj, "colReceivedDate", "ReceivedDate");
-            this.colShip = NewColumn(efIoxMfMVj, "colShip", "ShippingStatus");
-            this.colPaid = NewColumn(efIoxMfMVj, "colPaid", "PaidStatus");
-            this.colRcvFb = NewColumn(efIoxMfMVj, "colRcvFb", "FeedbackReceived");
-            this.colLftFb = NewColumn(efIoxMfMVj, "colLftFb", "FeedbackLeft");
-            this.efIoxMfMVj.GridControl = this.grid;
-            this.efIoxMfMVj.Name = "efIoxMfMVj";
-            this.efIoxMfMVj.OptionsView.ShowGroupPanel = false;
+            this.colSelSellerRatingStar = NewColumn(gridView, "colSelSellerRatingStar", "SellerFeedbackScore");
+            this.colQuantity = NewColumn(gridView, "colQuantity", "Quantity");
+            this.colQtyPurchased = NewColumn(gridView, "colQtyPurchased", "QuantityPurchased");
+            this.colListingType = NewColumn(gridView, "colListingType", "ItemListingType");
+            this.colSaleDate = NewColumn(gridView, "colSaleDate", "SaleDate");
+            this.colPaidTime = NewColumn(gridView, "colPaidTime", "PaidTime");
+            this.colShippedDate = NewColumn(gridView, "colShippedDate", "ShippedDate");
+            this.colReceivedDate = NewColumn(gridView, "colReceivedDate", "ReceivedDate");
+            this.colShip = NewColumn(gridView, "colShip", "ShippingStatus");
+            this.colPaid = NewColumn(gridView, "colPaid", "PaidStatus");
+            this.colRcvFb = NewColumn(gridView, "colRcvFb", "FeedbackReceived");
+            this.colLftFb = NewColumn(gridView, "colLftFb", "FeedbackLeft");
+            this.gridView.GridControl = this.grid;
+            this.gridView.Name = "gridView";
+            this.gridView.OptionsView.ShowGroupPanel = false;
 
-            this.colMsgListPhotoName = NewCardColumn(ea1oRbUkpX, "colMsgListPhotoName", "Image");
-            this.colMsgListPhotoName.ColumnEdit = this.eGmojEX90W;
-            this.colMsgListTitle = NewCardColumn(ea1oRbUkpX, "colMsgListTitle", "Title");
-            this.colMsgListPrice = NewCardColumn(ea1oRbUkpX, "colMsgListPrice", "CurrentPrice");
-            this.colMsgListBuyItNow = NewCardColumn(ea1oRbUkpX, "colMsgListBuyItNow", "BuyNowPrice");
-            this.colMsgListTimeLeft = NewCardColumn(ea1oRbUkpX, "colMsgListTimeLeft", "TimeLeft");
-            this.colMsgListSellerName = NewCardColumn(ea1oRbUkpX, "colMsgListSellerName", "SellerID");
-            this.colMsgListShippingCost = NewCardColumn(ea1oRbUkpX, "colMsgListShippingCost", "ShippingCost");
-            this.ea1oRbUkpX.GridControl = this.grid;
-            this.ea1oRbUkpX.Name = "ea1oRbUkpX";
+            this.colMsgListPhotoName = NewCardColumn(layoutView, "colMsgListPhotoName", "Image");
+            this.colMsgListPhotoName.ColumnEdit = this.repositoryItemPhotoEdit;
+            this.colMsgListTitle = NewCardColumn(layoutView, "colMsgListTitle", "Title");
+            this.colMsgListPrice = NewCardColumn(layoutView, "colMsgListPrice", "CurrentPrice");
+            this.colMsgListBuyItNow = NewCardColumn(layoutView, "colMsgListBuyItNow", "BuyNowPrice");
+            this.colMsgListTimeLeft = NewCardColumn(layoutView, "colMsgListTimeLeft", "TimeLeft");
+            this.colMsgListSellerName = NewCardColumn(layoutView, "colMsgListSellerName", "SellerID");
+            this.colMsgListShippingCost = NewCardColumn(layoutView, "colMsgListShippingCost", "ShippingCost");
+            this.layoutView.GridControl = this.grid;
+            this.layoutView.Name = "layoutView";
 
             GridColumn[] otherColumns = new GridColumn[34];
             for (int i = 0; i < otherColumns.Length; i++)
@@ -224,37 +224,37 @@ namespace zalreTro.Buy.Controls
             this.viewControl.Name = "viewControl";
 
             // top bar: grid/card switch and photo zoom
-            this.eEKoynWyFr = new PanelControl();
-            this.eEKoynWyFr.Dock = DockStyle.Top;
-            this.eEKoynWyFr.Height = 30;
-            this.eMnotF1X6H = new CheckButton();
-            this.eMnotF1X6H.GroupIndex = 1;
-            this.eMnotF1X6H.Checked = true;
-            this.eMnotF1X6H.Bounds = new System.Drawing.Rectangle(4, 3, 24, 24);
-            this.e1VouEe6kT = new CheckButton();
-            this.e1VouEe6kT.GroupIndex = 1;
-            this.e1VouEe6kT.Bounds = new System.Drawing.Rectangle(30, 3, 24, 24);
+            this.panelTopBar = new PanelControl();
+            this.panelTopBar.Dock = DockStyle.Top;
+            this.panelTopBar.Height = 30;
+            this.checkGridView = new CheckButton();
+            this.checkGridView.GroupIndex = 1;
+            this.checkGridView.Checked = true;
+            this.checkGridView.Bounds = new System.Drawing.Rectangle(4, 3, 24, 24);
+            this.checkCardView = new CheckButton();
+            this.checkCardView.GroupIndex = 1;
+            this.checkCardView.Bounds = new System.Drawing.Rectangle(30, 3, 24, 24);
             this.eGYon4MVu8 = new PanelControl();
             this.eGYon4MVu8.Bounds = new System.Drawing.Rectangle(58, 3, 100, 24);
             this.eUSo0ZsNAE = new PanelControl();
             this.eUSo0ZsNAE.Bounds = new System.Drawing.Rectangle(160, 3, 100, 24);
             this.ctrlSearchParamsEbayItemsKind = new PanelControl();
             this.ctrlSearchParamsEbayItemsKind.Bounds = new System.Drawing.Rectangle(262, 3, 100, 24);
-            this.e6uo97v0Vn = new ZoomTrackBarControl();
-            this.e6uo97v0Vn.Size = new System.Drawing.Size(150, 24);
-            this.eEKoynWyFr.Controls.AddRange(new Control[] { this.eMnotF1X6H, this.e1VouEe6kT, this.eGYon4MVu8, this.eUSo0ZsNAE,
-                this.ctrlSearchParamsEbayItemsKind, this.e6uo97v0Vn });
+            this.zoomTrackBar = new ZoomTrackBarControl();
+            this.zoomTrackBar.Size = new System.Drawing.Size(150, 24);
+            this.panelTopBar.Controls.AddRange(new Control[] { this.checkGridView, this.checkCardView, this.eGYon4MVu8, this.eUSo0ZsNAE,
+                this.ctrlSearchParamsEbayItemsKind, this.zoomTrackBar });
 
             // tabs: list, spend per day, spend per month
-            this.e284TBgcFw = NewChart();
-            this.eLUCZiX7Hw = NewChart();
+            this.chartByDay = NewChart();
+            this.chartByMonth = NewChart();
             this.xtpMainTab = new XtraTabPage();
             this.xtpMainTab.Controls.Add(this.grid);
-            this.xtpMainTab.Controls.Add(this.eEKoynWyFr);
+            this.xtpMainTab.Controls.Add(this.panelTopBar);
             this.xtpDaysChartTab = new XtraTabPage();
-            this.xtpDaysChartTab.Controls.Add(this.e284TBgcFw);
+            this.xtpDaysChartTab.Controls.Add(this.chartByDay);
             this.xtpMonthsChartTab = new XtraTabPage();
-            this.xtpMonthsChartTab.Controls.Add(this.eLUCZiX7Hw);
+            this.xtpMonthsChartTab.Controls.Add(this.chartByMonth);
             this.XtraTabControl1 = new XtraTabControl();
             this.XtraTabControl1.Dock = DockStyle.Fill;
             this.XtraTabControl1.TabPages.AddRange(new XtraTabPage[] { this.xtpMainTab, this.xtpDaysChartTab, this.xtpMonthsChartTab });

@@ -64,18 +64,18 @@ namespace zalreTro.Buy.Controls
                 colListingType.Caption = Locale.BuyItemControl_colListingType;
                 colMessageStatus.Caption = Locale.BuyItemControl_colMessageStatus;
                 grid.EmbeddedNavigator.TextStringFormat = Locale.BuyItemControl_RecordsFound;
-                efIoxMfMVj.GroupPanelText = Locale.BuyItemControl_GroupPanelText;
+                gridView.GroupPanelText = Locale.BuyItemControl_GroupPanelText;
                 
                 xtpMainTab.Text = Locale.BuyItemControl_xtpMainTab;
                 xtpDaysChartTab.Text = Locale.BuyItemControl_xtpDaysChartTab;
                 xtpMonthsChartTab.Text = Locale.BuyItemControl_xtpMonthsChartTab;
 
-                e284TBgcFw.Titles[0].Text = Locale.BuyItemControl_chartControl_Title;
-                eLUCZiX7Hw.Titles[0].Text = Locale.BuyItemControl_chartControl_Title;
+                chartByDay.Titles[0].Text = Locale.BuyItemControl_chartControl_Title;
+                chartByMonth.Titles[0].Text = Locale.BuyItemControl_chartControl_Title;
                 colSelSellerRatingStar.Caption = Locale.BuyItemControl_colSellerRatingStar;
 
-                this.eMnotF1X6H.ToolTip = Locale.BuyAuctionControl_ToolTip_checkGridView;
-                this.e1VouEe6kT.ToolTip = Locale.BuyAuctionControl_ToolTip_checkGardView;
+                this.checkGridView.ToolTip = Locale.BuyAuctionControl_ToolTip_checkGridView;
+                this.checkCardView.ToolTip = Locale.BuyAuctionControl_ToolTip_checkGardView;
 
                 //auction context menu
                 this.MenuItemCopyItemTitleToClipboard.Caption = Locale.BuyAuctionControl_ctxShowMessagesInCopyItemTitle;
@@ -84,7 +84,7 @@ namespace zalreTro.Buy.Controls
                 this.MenuItemAddSellerToFavouriteList.Caption = Locale.BuyAuctionControl_ctxShowMessagesInFavouriteListSellerAdd;
 
                 UpdateDiagramUI();
-                efIoxMfMVj.BestFitColumns();
+                gridView.BestFitColumns();
             }
         }
 
@@ -95,7 +95,7 @@ namespace zalreTro.Buy.Controls
 
         public void CurrencyUpdate()
         {
-            List<DisplayBuyItem> list = (List<DisplayBuyItem>) eSSol5PLpg.DataSource;
+            List<DisplayBuyItem> list = (List<DisplayBuyItem>) bindingSourceItems.DataSource;
 
             foreach (DisplayBuyItem item in list)
             {
@@ -108,7 +108,7 @@ namespace zalreTro.Buy.Controls
                 ShowReportItems(list);
             }
 
-            efIoxMfMVj.BestFitColumns();
+            gridView.BestFitColumns();
         }
 
         public void UpdateDiagramUI()
@@ -117,17 +117,17 @@ namespace zalreTro.Buy.Controls
                 return;
 
             ////chart first axis
-            XYDiagram diagram = (XYDiagram)e284TBgcFw.Diagram;
+            XYDiagram diagram = (XYDiagram)chartByDay.Diagram;
             diagram.AxisY.Title.Text = string.Format("{0} {1}", Locale.BuyItemControl_chartControl_AxisY, AppContext.ConvertCurrency);
             diagram.AxisX.Title.Text = Locale.BuyItemControl_chartControl_AxisX;
 
             //chart second axis
-            XYDiagram diagram2 = (XYDiagram)eLUCZiX7Hw.Diagram;
+            XYDiagram diagram2 = (XYDiagram)chartByMonth.Diagram;
             diagram2.AxisY.Title.Text = string.Format("{0} {1}", Locale.BuyItemControl_chartControl_AxisY, AppContext.ConvertCurrency);
             diagram2.AxisX.Title.Text = Locale.BuyItemControl_chartControl_AxisX;
 
             //updat chart title
-            e284TBgcFw.Titles[1].Text = eLUCZiX7Hw.Titles[1].Text = string.Format(Locale.BuyItemControl_buyTotalInfo, ex0oSLwMUr, AppContext.ConvertCurrency, eneoZJLeo7); 
+            chartByDay.Titles[1].Text = chartByMonth.Titles[1].Text = string.Format(Locale.BuyItemControl_buyTotalInfo, totalItemCount, AppContext.ConvertCurrency, convertedTotalPrice); 
         }
 
         public event EventHandler AccountNeeded;

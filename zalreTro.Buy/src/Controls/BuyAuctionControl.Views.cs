@@ -311,7 +311,7 @@ namespace zalreTro.Buy.Controls
         {
             if (mSuspendViewControlChanged) return;
 
-            SelectedItem = (DisplayBuyItem)eSSol5PLpg.Current;
+            SelectedItem = (DisplayBuyItem)bindingSourceItems.Current;
 
             UpdateItemViews();
 
@@ -398,7 +398,7 @@ namespace zalreTro.Buy.Controls
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public zalreTro.Forms.Controls.MessagesMasterDetailControl MessagesControl
         {
-            get { return eF0omFDjrF.MessagesControl; }
+            get { return auctionViewControl.MessagesControl; }
         }
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -472,7 +472,7 @@ namespace zalreTro.Buy.Controls
         private void checkMenu()
         {
             if (grid.MainView != viewControl)
-                eMnotF1X6H.Checked = true;
+                checkGridView.Checked = true;
         }
 
         #region Методы методы управления режимом просмотра
@@ -518,8 +518,8 @@ namespace zalreTro.Buy.Controls
                     ShowMasterlPanel = true;
                     ShowDetailPanel = false;
 
-                    eF0omFDjrF.ShowCloseButton = true;
-                    eF0omFDjrF.showFullViewButton = true;
+                    auctionViewControl.ShowCloseButton = true;
+                    auctionViewControl.showFullViewButton = true;
 
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = true;
@@ -550,11 +550,11 @@ namespace zalreTro.Buy.Controls
                 case BuyAuctionControlViewMode.WonList:
                     ShowMasterlPanel = true;
                     ShowDetailPanel = false;
-                    colWatch.Visible = eF0omFDjrF.ShowCloseButton = true;
+                    colWatch.Visible = auctionViewControl.ShowCloseButton = true;
 
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = false;
-                    eF0omFDjrF.showFullViewButton = false;
+                    auctionViewControl.showFullViewButton = false;
                     //Устанавливаем видимые колонки по умолчанию
                     SetDefaultVisibleColumn();
                     //Скрываем последующие колонки
@@ -567,11 +567,11 @@ namespace zalreTro.Buy.Controls
                     //Включение/Выключение видимости master detail формы
                     ShowMasterlPanel = true;
                     ShowDetailPanel = false;
-                    eF0omFDjrF.ShowCloseButton = true;
+                    auctionViewControl.ShowCloseButton = true;
 
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = false;
-                    eF0omFDjrF.showFullViewButton = false;
+                    auctionViewControl.showFullViewButton = false;
                     //Устанавливаем видимые колонки по умолчанию
                     SetDefaultVisibleColumn();
                     //Скрываем последующие колонки
@@ -584,11 +584,11 @@ namespace zalreTro.Buy.Controls
                     //Включение/Выключение видимости master detail формы
                     ShowMasterlPanel = true;
                     ShowDetailPanel = false;
-                    eF0omFDjrF.ShowCloseButton = true;
+                    auctionViewControl.ShowCloseButton = true;
 
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = false;
-                    eF0omFDjrF.showFullViewButton = false;
+                    auctionViewControl.showFullViewButton = false;
                     // Включаем отображение заголовков закладок
                     XtraTabControl1.ShowTabHeader = DefaultBoolean.True;
                     //Устанавливаем видимые колонки по умолчанию
@@ -606,8 +606,8 @@ namespace zalreTro.Buy.Controls
                     ShowMasterlPanel = false;
                     ShowDetailPanel = true;
 
-                    eF0omFDjrF.ShowCloseButton = false;
-                    eF0omFDjrF.showFullViewButton = false;
+                    auctionViewControl.ShowCloseButton = false;
+                    auctionViewControl.showFullViewButton = false;
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = false;
                     //отчет отключен
@@ -621,8 +621,8 @@ namespace zalreTro.Buy.Controls
                     ShowMasterlPanel = false;
                     ShowDetailPanel = true;
 
-                    eF0omFDjrF.ShowCloseButton = false;
-                    eF0omFDjrF.showFullViewButton = false;
+                    auctionViewControl.ShowCloseButton = false;
+                    auctionViewControl.showFullViewButton = false;
                     //Компонета не входящая в форму master detail
                     ctrlSearchParamsEbayItemsKind.Visible = false;
                     //отчет отключен
@@ -770,9 +770,9 @@ namespace zalreTro.Buy.Controls
         public void RefreshView()
         {
             //Очищение контрола перед его обновлением
-            eSSol5PLpg.ResetCurrentItem();
+            bindingSourceItems.ResetCurrentItem();
             //Обновление вывода данных
-            eF0omFDjrF.UpdateControl(SelectedItem);
+            auctionViewControl.UpdateControl(SelectedItem);
         }
 
         /// <summary>
@@ -791,7 +791,7 @@ namespace zalreTro.Buy.Controls
 
             // Перекладываем результаты в таблицу для их отображения на форме
             grid.FocusedView.BeginDataUpdate();
-            eSSol5PLpg.DataSource = Items;
+            bindingSourceItems.DataSource = Items;
             grid.FocusedView.EndDataUpdate();
 
             ((ColumnView)grid.FocusedView).MoveFirst();

@@ -49,24 +49,24 @@ namespace zalreTro.Buy.Controls
     [LicenseProvider(typeof (LicenseProvider))]
     public partial class BuyAuctionControl : XtraUserControl, ILocalizable
     {
-        private BindingSource eSSol5PLpg;
+        private BindingSource bindingSourceItems;
         private bool _isDataLoaded;
         private AppearanceObject _selectedRowAppearance;
         private string _lastSearchText;
         private double _priceMin;
         private double _priceMax;
         private int _zoomLevel;
-        private AuctionViewControl eF0omFDjrF;
+        private AuctionViewControl auctionViewControl;
         private GridColumnSortInfo[] _savedSortInfo;
         private int _savedTopRowIndex;
         private string _savedFocusedItemId;
         private bool _isRestoringLayout;
         private bool _isMouseDownHandled;
-        private MouseButtons e3LopeYADa;
+        private MouseButtons pressedMouseButton;
         private IContainer components;
         private SplitContainer splitContainer;
         protected GridControl grid;
-        protected DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit eGmojEX90W;
+        protected DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPhotoEdit;
         protected DevExpress.XtraEditors.Repository.RepositoryItemMemoEdit rimeTitle;
         protected DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit ripStar;
         protected DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit ripBIN;
@@ -74,10 +74,10 @@ namespace zalreTro.Buy.Controls
         private PanelControl panelControl1;
         private PanelControl panelControl2;
         private PanelControl panelControl3;
-        private CheckButton eMnotF1X6H;
-        private CheckButton e1VouEe6kT;
+        private CheckButton checkGridView;
+        private CheckButton checkCardView;
         private PanelControl panelControl4;
-        private DevExpress.XtraGrid.Views.Grid.GridView efIoxMfMVj;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView;
         private GridColumn gridColumn1;
         private GridColumn gridColumn2;
         private GridColumn gridColumn3;
@@ -91,8 +91,8 @@ namespace zalreTro.Buy.Controls
         private GridColumn gridColumn9;
         private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEdit2;
         private GridColumn gridColumn10;
-        private ZoomTrackBarControl e6uo97v0Vn;
-        private LayoutView ea1oRbUkpX;
+        private ZoomTrackBarControl zoomTrackBar;
+        private LayoutView layoutView;
         private LayoutViewColumn layoutViewColumn1;
         private LayoutViewColumn layoutViewColumn2;
         private DevExpress.XtraEditors.Repository.RepositoryItemPictureEdit repositoryItemPictureEdit3;
@@ -124,7 +124,7 @@ namespace zalreTro.Buy.Controls
         private ImageList imageList4;
         private ToolTipController m_toolTipController;
         private GridColumn gridColumn22;
-        private PopupMenu evW4LQbwSd;
+        private PopupMenu itemPopupMenu;
         private BarManager mgrContextMenus;
         private BarDockControl barDockControlTop;
         private BarDockControl barDockControlBottom;
@@ -151,7 +151,7 @@ namespace zalreTro.Buy.Controls
         private DevExpress.XtraTab.XtraTabControl XtraTabControl1;
         private DevExpress.XtraTab.XtraTabPage xtpMainTab;
         private DevExpress.XtraTab.XtraTabPage xtpDaysChartTab;
-        private ChartControl e284TBgcFw;
+        private ChartControl chartByDay;
         private GridColumn gridColumn32;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repImageComboBox1;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit ripBinButtonEdit;
@@ -180,8 +180,8 @@ namespace zalreTro.Buy.Controls
         private GridColumn gridColumn36;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryItemTextEdit8;
         private DevExpress.XtraTab.XtraTabPage xtpMonthsChartTab;
-        private ChartControl eLUCZiX7Hw;
-        private DisplayBuyItem eqrCS8msA0;
+        private ChartControl chartByMonth;
+        private DisplayBuyItem selectedBuyItem;
 
         /// <summary>
         /// Gets or sets a value indicating whether to display the detail panel.
@@ -230,12 +230,12 @@ namespace zalreTro.Buy.Controls
 
             if (detailControl == null)
             {
-                this.eF0omFDjrF = control;
+                this.auctionViewControl = control;
 
-                this.splitContainer.Panel2.Controls.Add(eF0omFDjrF);
+                this.splitContainer.Panel2.Controls.Add(auctionViewControl);
 
-                eF0omFDjrF.CloseButtonClicked += msgLink_Selected;
-                eF0omFDjrF.CloseButtonClicked += AuctionViewForm_Closing;
+                auctionViewControl.CloseButtonClicked += msgLink_Selected;
+                auctionViewControl.CloseButtonClicked += AuctionViewForm_Closing;
             }
             else
             {
@@ -248,14 +248,14 @@ namespace zalreTro.Buy.Controls
         {
             CreateTimeLeftStyleFormatCondition();
             repImageComboBox1.SmallImages = il4;
-            efIoxMfMVj.CustomDrawCell += bvDisplayBuyItems_CustomDrawCell;
+            gridView.CustomDrawCell += bvDisplayBuyItems_CustomDrawCell;
             ripBinButtonEdit.ButtonClick += ripBinButtonEdit_ButtonClick;
         }
 
 
         void ripBinButtonEdit_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
         {
-            string sellerName = (string)this.efIoxMfMVj.GetRowCellValue(this.efIoxMfMVj.FocusedRowHandle, colSellerId);
+            string sellerName = (string)this.gridView.GetRowCellValue(this.gridView.FocusedRowHandle, colSellerId);
             if (!string.IsNullOrEmpty(sellerName))
             {
                 ShowFeedbackForm(sellerName);
@@ -320,13 +320,13 @@ namespace zalreTro.Buy.Controls
         private void CreateTimeLeftStyleFormatCondition()
         {
             StyleFormatCondition condition = GridUtils.GetTimeLeftStyleFormatCondition(this.colTimeLeft, new TimeSpan(0, 24, 0, 0));
-            this.efIoxMfMVj.FormatConditions.Add(condition);
+            this.gridView.FormatConditions.Add(condition);
         }
 
         void ExtendRendering1()
         {
             m_toolTipController.GetActiveObjectInfo += toolTipController1_GetActiveObjectInfo;
-            this.ea1oRbUkpX.MouseDown += grid_EmbeddedNavigator_MouseDown;
+            this.layoutView.MouseDown += grid_EmbeddedNavigator_MouseDown;
         }
 
         void ExtendContextMenu()
@@ -353,7 +353,7 @@ namespace zalreTro.Buy.Controls
             this.MenuItemAddSellerToFavouriteList = new BarButtonItem(mgrContextMenus, Locale.BuyAuctionControl_ctxShowMessagesInFavouriteListSellerAdd);
             this.MenuItemAddSellerToFavouriteList.ItemClick += new ItemClickEventHandler(BuyAuctionControlAddToFavouritesItemCtrl_ItemClick);
 
-            evW4LQbwSd.ItemLinks.AddRange(new[]{
+            itemPopupMenu.ItemLinks.AddRange(new[]{
                 this.MenuItemShowDetails,
                 this.MenuItemShowMessagesInDetails,
                 this.MenuItemCopyItemTitleToClipboard,
