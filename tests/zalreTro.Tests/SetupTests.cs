@@ -58,18 +58,8 @@ namespace zalreTro.Tests
             {
                 using (var form = NewMainForm())
                 {
-                    var next = Find<SimpleButton>(form, "simpleButtonNext");
-                    var finish = Find<SimpleButton>(form, "simpleButtonInstall");
                     Click(Find<CheckEdit>(form, "checkGerman"));
-                    next.PerformClick();
-                    next.PerformClick();
-                    Click(Find<CheckEdit>(form, "checkBoxAccept"));
-                    next.PerformClick();
-                    typeof(zalreTro.Setup.MainForm).GetMethod("Install", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-                    WaitFor(() => finish.Enabled);
-                    Find<CheckEdit>(form, "checkStartApplication").Checked = false;
-                    finish.PerformClick(); // ends with Application.Exit, whose quit message is taken here
-                    Application.DoEvents();
+                    InstallAndFinish(form);
                 }
                 Assert.True(File.Exists(Path.Combine(folder, "UninstallBay.exe")));
                 Assert.Equal("program file\n", File.ReadAllText(Path.Combine(folder, "UserForm.exe.txt")));
@@ -107,19 +97,7 @@ namespace zalreTro.Tests
             try
             {
                 using (var form = NewMainForm())
-                {
-                    var next = Find<SimpleButton>(form, "simpleButtonNext");
-                    var finish = Find<SimpleButton>(form, "simpleButtonInstall");
-                    next.PerformClick();
-                    next.PerformClick();
-                    Click(Find<CheckEdit>(form, "checkBoxAccept"));
-                    next.PerformClick();
-                    typeof(zalreTro.Setup.MainForm).GetMethod("Install", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-                    WaitFor(() => finish.Enabled);
-                    Find<CheckEdit>(form, "checkStartApplication").Checked = false;
-                    finish.PerformClick();
-                    Application.DoEvents();
-                }
+                    InstallAndFinish(form);
                 Assert.False(zalreTro.Setup.Utils.UninstallInfo.IsApplicationInstalled());
             }
             finally
@@ -127,6 +105,24 @@ namespace zalreTro.Tests
                 File.Move(bundle + ".away", bundle);
                 if (Directory.Exists(folder)) Directory.Delete(folder, true);
             }
+        }
+
+        // From the welcome page through the agreement to the end of the install (Install called as the program
+        // does after the user details page), then Finish with the program's start unchecked; Finish ends with
+        // Application.Exit, whose quit message is taken here.
+        private static void InstallAndFinish(zalreTro.Setup.MainForm form)
+        {
+            var next = Find<SimpleButton>(form, "simpleButtonNext");
+            var finish = Find<SimpleButton>(form, "simpleButtonInstall");
+            next.PerformClick();
+            next.PerformClick();
+            Click(Find<CheckEdit>(form, "checkBoxAccept"));
+            next.PerformClick();
+            typeof(zalreTro.Setup.MainForm).GetMethod("Install", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            WaitFor(() => finish.Enabled);
+            Find<CheckEdit>(form, "checkStartApplication").Checked = false;
+            finish.PerformClick();
+            Application.DoEvents();
         }
 
         internal static T Find<T>(Control root, string name) where T : Control
