@@ -3,6 +3,7 @@ using App.Security;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -57,12 +58,9 @@ namespace zalreTro.Interfaces.WCF
         [LicenseProvider(typeof(KeyMaterialProvider))]
         public class NetDataContractSerializerOperationBehavior : DataContractSerializerOperationBehavior
         {
-            private static System.Runtime.Serialization.NetDataContractSerializer serializer;
-
             static NetDataContractSerializerOperationBehavior()
             {
                 LicenseManager.Validate(typeof(NetDataContractSerializerOperationBehavior));
-                serializer = new System.Runtime.Serialization.NetDataContractSerializer();
             }
 
             public NetDataContractSerializerOperationBehavior(OperationDescription operationDescription) : base(operationDescription)
@@ -71,12 +69,58 @@ namespace zalreTro.Interfaces.WCF
 
             public override XmlObjectSerializer CreateSerializer(Type type, string name, string ns, IList<Type> knownTypes)
             {
-                return serializer;
+                return new System.Runtime.Serialization.NetDataContractSerializer { Binder = new ContractTypesBinder(type, knownTypes) };
             }
 
             public override XmlObjectSerializer CreateSerializer(Type type, XmlDictionaryString name, XmlDictionaryString ns, IList<Type> knownTypes)
             {
-                return serializer;
+                return new System.Runtime.Serialization.NetDataContractSerializer { Binder = new ContractTypesBinder(type, knownTypes) };
+            }
+
+            /// <summary>
+            /// Binds only the types of the operation's contract: its type, its known types, the types their fields
+            /// hold (followed within the contract's own assemblies), and element and type arguments. Any other type
+            /// that a message names is refused.
+            /// </summary>
+            private sealed class ContractTypesBinder : SerializationBinder
+            {
+                private readonly HashSet<Type> types = new HashSet<Type>();
+                private readonly HashSet<Assembly> contractAssemblies = new HashSet<Assembly>();
+
+                public ContractTypesBinder(Type type, IList<Type> knownTypes)
+                {
+                    var roots = new List<Type> { type };
+                    if (knownTypes != null)
+                        roots.AddRange(knownTypes);
+                    foreach (Type root in roots)
+                        if (root.Assembly != typeof(object).Assembly)
+                            contractAssemblies.Add(root.Assembly);
+                    foreach (Type root in roots)
+                        Add(root);
+                }
+
+                private void Add(Type type)
+                {
+                    if (type == null || !types.Add(type))
+                        return;
+                    if (type.HasElementType)
+                        Add(type.GetElementType());
+                    foreach (Type argument in type.GetGenericArguments())
+                        Add(argument);
+                    if (!contractAssemblies.Contains(type.Assembly))
+                        return;
+                    Add(type.BaseType);
+                    foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+                        Add(field.FieldType);
+                }
+
+                public override Type BindToType(string assemblyName, string typeName)
+                {
+                    Type type = Type.GetType(typeName + ", " + assemblyName, false);
+                    if (type == null || !types.Contains(type))
+                        throw new SerializationException("The type " + typeName + " is not part of the operation's contract.");
+                    return type;
+                }
             }
         }
     }
