@@ -86,6 +86,16 @@ namespace zalreTro.CommonData.Utils.Configuration
             }
         }
 
+        public static string ClientCertificatePassword
+        {
+            get
+            {
+                var result = ConfigurationManager.AppSettings["ClientCertificatePassword"];
+
+                return result;
+            }
+        }
+
         public static string DigitalSignatureCertificatePath
         {
             get

@@ -383,7 +383,7 @@ namespace zalreTro.Setup.Utils.WCF
 
             var securePfxPassword = new SecureString();
 
-            const string pwd = "Password1";
+            string pwd = AppConfig.ClientCertificatePassword;
 
             foreach (char c in pwd)
             {
