@@ -301,13 +301,13 @@ namespace zalreTro.Buy.Controls
                 }
                 if (eQwzfpIhQ == BuyAuctionControlViewMode.Searches || eQwzfpIhQ == BuyAuctionControlViewMode.WonList || eQwzfpIhQ == BuyAuctionControlViewMode.WatchList)
                 {
-                    MenuItemShowDetails.Visibility = BarItemVisibility.Never;
+                    MenuItemShowDetails.Visibility = BarItemVisibility.Always;
                 }
                 if (eQwzfpIhQ == BuyAuctionControlViewMode.WonList || eQwzfpIhQ == BuyAuctionControlViewMode.WatchList)
                 {
                     if (SelectedItem.HasUnreadMessages)
                     {
-                        MenuItemShowMessagesInDetails.Visibility = BarItemVisibility.Never;
+                        MenuItemShowMessagesInDetails.Visibility = BarItemVisibility.Always;
                     }
                 }
             }
