@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 using zalreTro.Buy;
 
@@ -20,6 +21,17 @@ namespace zalreTro.Tests
             Exception error = Record.Exception(() => Activator.CreateInstance(typeof(BuyModule)));
             Exception init = Assert.IsType<TargetInvocationException>(error).InnerException;
             Assert.IsType<LicenseException>(Assert.IsType<TypeInitializationException>(init).InnerException);
+        }
+
+        // The shipping calculator's details take the space below its top bar, not the space under it.
+        [Fact]
+        public void ShippingCalculator_ShowsItsDetailsBelowItsTopBar()
+        {
+            using (var form = new zalreTro.Buy.Controls.ShippingCalcForm())
+            {
+                form.PerformLayout();
+                Assert.Equal(SetupTests.Find<Control>(form, "_panelTop").Bottom, SetupTests.Find<Control>(form, "_shippingDetails").Top);
+            }
         }
     }
 }

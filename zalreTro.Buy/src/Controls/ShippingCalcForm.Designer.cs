@@ -76,8 +76,8 @@ namespace zalreTro.Buy.Controls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(654, 352);
-            this.Controls.Add(this._panelTop);
             this.Controls.Add(this._shippingDetails);
+            this.Controls.Add(this._panelTop);
             this.Name = "ShippingCalcForm";
             this.Text = "ShippingCalcForm";
             ((System.ComponentModel.ISupportInitialize)(this._panelTop)).EndInit();
