@@ -25,9 +25,9 @@ namespace zalreTro.eBay.Converters
     {
         #region Conver ScheduledSellItem <-> eBayItem
 
-        public static void GetEBayItem(this ItemType eBayItem, ScheduledSellItem scheduledItem)
+        public static void GetEBayItem(this ItemType eBayItem, ScheduledSellItem scheduledItem, string token)
         {
-            eBayItem.GetEBayItem(scheduledItem);
+            eBayItem.GetEBayItem((Item)scheduledItem, token);
             eBayItem.ScheduleTime = scheduledItem.ScheduledTime;
             
         }
@@ -135,7 +135,7 @@ namespace zalreTro.eBay.Converters
 
             foreach (ShippingOptions shippingOptions  in item.ShippingDetails)
             {
-                if (shippingOptions.ShippingType == ShippingType.International || shippingOptions.ShippingType == ShippingType.Domestic)
+                if (shippingOptions.ShippingType == ShippingType.International)
                 {
                     InternationalShippingServiceOptionsType intType = new InternationalShippingServiceOptionsType();
                     intType.ShippingServicePriority = 0;
