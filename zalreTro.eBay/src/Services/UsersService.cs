@@ -419,7 +419,7 @@ namespace zalreTro.eBay.Services
             catch (Exception ex)
             {
                 UtilsLogger.WriteLog(UtilsLogLevel.Error, "Error occurred (LeaveFeedback Method): " + ex.StackTrace + "; Message: " + ex.Message);
-                return;
+                throw;
             }
         }
         #endregion
