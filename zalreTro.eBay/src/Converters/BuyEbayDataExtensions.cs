@@ -146,7 +146,7 @@ namespace zalreTro.eBay.Converters {
       }
 
       item.AutoPay = bool.Parse(itemNode["AutoPay"].InnerText);
-      item.IsFreeShipping = itemNode["Seller"]["IntegratedMerchantCreditCardEnabled"].InnerText.Equals("FcyIntegratedMerchantCreditCardEnabled");
+      item.IsFreeShipping = item.ShippingCost != null && item.ShippingCost.Value == 0;
 
       string timeLeft = itemNode["SellingStatus"]["TimeLeft"].InnerText; // "A3" - "3 дня"
       item.TimeLeft = timeLeft.FormatEBayTimeString();     
