@@ -1,5 +1,9 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
 using Xunit;
 using zalreTro.CommonData.Message;
+using zalreTro.CommonData.Utils;
 
 namespace zalreTro.Tests
 {
@@ -13,6 +17,18 @@ namespace zalreTro.Tests
             Assert.Equal(MessageFolderType.Sent, new MessagesFolderInfo { FolderID = 1 }.FolderType);
             Assert.Equal(MessageFolderType.DefaultNew, new MessagesFolderInfo { FolderID = 2 }.FolderType);
             Assert.Equal(MessageFolderType.CreatedByUser, new MessagesFolderInfo { FolderID = 17 }.FolderType);
+        }
+
+        // A picture to upload is exactly its encoded bytes, with nothing after them.
+        [Fact]
+        public void PictureBytes_AreExactlyTheEncodedImage()
+        {
+            using (var bitmap = new Bitmap(3, 2))
+            using (var encoded = new MemoryStream())
+            {
+                bitmap.Save(encoded, ImageFormat.Png);
+                Assert.Equal(encoded.ToArray(), bitmap.GetBytes(ImageFormat.Png));
+            }
         }
     }
 }

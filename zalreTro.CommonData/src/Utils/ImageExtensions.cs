@@ -75,9 +75,7 @@ namespace zalreTro.CommonData.Utils
             using (MemoryStream msImageWriter = new MemoryStream())
             {
                 Source.Save(msImageWriter, ImageFormat);
-                // The array returned is the stream's internal buffer, so its length can exceed the
-                // encoded image size.
-                byteImage = msImageWriter.GetBuffer();
+                byteImage = msImageWriter.ToArray();
                 msImageWriter.Close();
             }
 
@@ -94,10 +92,8 @@ namespace zalreTro.CommonData.Utils
             // Any decode failure, including a null array, yields null instead of an exception.
             try
             {
-                using (MemoryStream msImageReader = new MemoryStream(Source))
-                {
-                    resultImage = Image.FromStream(msImageReader);
-                }
+                // The image keeps reading its stream, so the stream stays open.
+                resultImage = Image.FromStream(new MemoryStream(Source));
             }
             catch
             {
